@@ -1,0 +1,210 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using iText.Kernel.Geom;
+using System.Reflection;
+using System.Linq;
+using iText.Pdfocr.Tesseract4.Exceptions;
+using System.Reflection.Emit;
+using WelmeTixData;
+using WelmeTixData.Forms2025;
+using DorbeVo;
+using DorbeVo.Forms2025;
+
+namespace LanviLor.Forms2025
+{
+    /// <summary>
+    /// One-up 1099-R layout. Each template page holds a single form slot, so slot-numbered fields
+    /// always end in "1".
+    /// </summary>
+    [FormTypeAttribute("1099-R")]
+    [FormYearAttribute(2025)]
+    [PrintAttribute("5141-1099R-2025-FrVwng.pdf")]
+    public class Print_5141_1099R_2025_FrVwng : IPrint, IPhysicalPrint
+    {
+        public const string RESOURCE_NAME = "008f6b19-88a5-4bc8-970d-8c6378b5aa59";
+
+        /// <summary>
+        /// Field names get the suffix 1 only, so the template's numbered fields must use that
+        /// suffix.
+        /// </summary>
+        public const int FORMS_PER_PAGE = 1;
+
+        /// <summary>
+        /// Converts list of generic form or form data model to a list of form data model
+        /// </summary>
+        /// <param name="objects">List of generics or form data model</param>
+        /// <returns>List of operable form data model</returns>
+        public List<I_1099_R> ExtractOperableItems(List<object> objects)
+        {
+            var SupportedType = typeof(I_1099_R);
+            // Items that do not implement I_1099_R are dropped silently. The callers' empty check
+            // then rejects a list with nothing left.
+            return objects.Where(q => SupportedType.IsAssignableFrom(q.GetType())).Select(q=>(I_1099_R)q).ToList();
+
+        }
+
+        /// <summary>
+        /// Prints a PDF from form data and returns PDF bytes.
+        /// </summary>
+        /// <param name="forms">Generic printable forms</param>
+        /// <param name="parameters">Input print parameters</param>
+        public Stream PrintToPDF(List<object> forms, PrintParameters parameters)
+        {
+            var printFormData = ExtractOperableItems(forms);
+            // FillFormsData would yield no pages for an empty list, so that case is rejected here.
+            if (printFormData.Count == 0)
+                throw new Exception("No printable forms found");
+
+            var FormsData = new List<List<FieldData>>();
+            foreach (I_1099_R form in printFormData)
+            {    
+                var typedForm = form as _1099_R;
+
+                List<FieldData> fields = typedForm.ToFieldData();
+                FormsData.Add(fields);
+            }
+
+            //Move list of fields to print form objcet and set page by page
+            var printingData = FillFormsData(FormsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.Original), parameters.DefaultData);
+
+            Assembly assembly = Assembly.GetExecutingAssembly();
+            Stream source = assembly.GetManifestResourceStream(RESOURCE_NAME);
+            Generate generator = new Generate(source, parameters.IsDraft, (parameters.PrintType == PrintParameters.PrintTypeEnum.Form));
+
+            foreach(List<FieldData> fieldData in printingData)
+                generator.ApplyDataToPage(fieldData);
+
+            //Save the modified PDF to a temp file and return as MemoryStream
+            string tempFilePath = Path.GetTempFileName();
+            generator.Save(tempFilePath);
+
+            // The bytes are copied into memory so the temp file can be deleted before returning.
+            MemoryStream ms = new MemoryStream(File.ReadAllBytes(tempFilePath));
+            ms.Position = 0;
+            File.Delete(tempFilePath);
+
+            return ms;
+        }
+
+        public void Print(List<object> forms, PrintParameters parameters)
+        {
+            var printFormData = ExtractOperableItems(forms);
+            if (printFormData.Count == 0)
+                throw new Exception("No printable forms found");
+
+            var FormsData = new List<List<FieldData>>();
+            foreach (I_1099_R form in printFormData)
+            {    
+                var typedForm = form as _1099_R;
+
+                List<FieldData> fields = typedForm.ToFieldData();
+                FormsData.Add(fields);
+            }
+
+            //Move list of fields to print form objcet and set page by page
+            var printingData = FillFormsData(FormsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.Original), parameters.DefaultData);
+
+            Assembly assembly = Assembly.GetExecutingAssembly();
+            Stream source = assembly.GetManifestResourceStream(RESOURCE_NAME);
+            Generate generator = new Generate(source, parameters.IsDraft, (parameters.PrintType == PrintParameters.PrintTypeEnum.Form));
+
+            foreach(List<FieldData> fieldData in printingData)
+                generator.ApplyDataToPage(fieldData);
+
+            //Save the modified PDF to temp file
+            List<string> outputFiles = generator.SaveToFiles();
+
+            //send to rendering engine
+            Render render = new Render(outputFiles, parameters.PrePrintedOffset, parameters.PrePrintedSizeOffset);
+            // The offsets passed to Render line the output up with pre-printed paper.
+            render.PrintPdf();            
+        }
+
+        /// <summary>
+        /// Sets data per page
+        /// </summary>
+        /// <param name="data">List of list of fields</param>
+        /// <param name="sameRecipientPerPage">Set true for same recipient and foirm type to be on same page, otherwise false</param>
+        /// <returns>List of list of list of fields acting as a list of pages/forms per page</returns>
+        private List<List<FieldData>> FillFormsData(List<List<FieldData>> data, int numberOfFormsPerPage, bool sameRecipientPerPage, List<FieldData> defaultData)
+        {
+            var res = new List<List<FieldData>>();
+
+            // Original copies: each recipient gets one page. With a single slot, this differs from
+            // the other branch only in adding every default field, not just those ending in "1".
+            if(sameRecipientPerPage)
+            {
+                foreach(var recepientFormData in data)
+                {
+                    var recepinetPageData = new List<FieldData>();
+                    for(var i = 1; i <= numberOfFormsPerPage; i++)
+                    {
+                        foreach(var formData in recepientFormData)
+                        {
+                            // Clone before renaming, so the field objects in the caller's list
+                            // keep their original names.
+                            var newFormData = (FieldData)formData.Clone();
+
+                            // Only names containing "#" belong to a slot: "Amount#" becomes
+                            // "Amount#1". Other names are used unchanged.
+                            if(newFormData.Name.Contains("#"))
+                                newFormData.Name += i;
+                            
+                            recepinetPageData.Add(newFormData);
+                        }
+
+                        if(defaultData.Count > 0)
+                            recepinetPageData.AddRange(defaultData);
+                    }
+                    res.Add(recepinetPageData);
+                }
+
+            }
+            else
+            {
+                int formNo = 1;
+                var recepinetPageData = new List<FieldData>();
+                foreach(var recepientFormData in data)
+                {
+                    foreach(var formData in recepientFormData)
+                    {
+                        var newFormData = (FieldData)formData.Clone();
+
+                        if(newFormData.Name.Contains("#"))
+                            newFormData.Name += formNo;
+                            
+                        recepinetPageData.Add(newFormData);
+                    }
+
+                    if(defaultData.Count > 0)
+                    {
+                        // Only defaults whose name ends with the slot number are added. With one
+                        // slot, that means names ending in "1".
+                        var formBasedData = defaultData.Where(q => q.Name.EndsWith(formNo.ToString())).ToList();
+                        recepinetPageData.AddRange(formBasedData);
+                    }
+
+                    // With one form per page this is always true, so every recipient becomes its
+                    // own page. The reset to 0 lets the increment bring formNo back to 1.
+                    if(formNo >= numberOfFormsPerPage)
+                    {
+                        res.Add(recepinetPageData);
+                        formNo = 0;
+                        recepinetPageData = new List<FieldData>();
+                    }
+                    formNo++;
+                }
+
+                // Flushes a partly filled last page. With one slot per page, the loop has already
+                // emitted every page.
+                if(recepinetPageData.Count > 0)
+                    res.Add(recepinetPageData);
+
+            }
+
+            return res;
+        }
+    }
+
+}

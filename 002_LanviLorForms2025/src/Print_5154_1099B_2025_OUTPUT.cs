@@ -1,0 +1,193 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.IO;
+using System;
+using System.Reflection;
+using WelmeTixGenerateFields;
+using DorbeVo;
+using DorbeVo.Forms2025;
+using WelmeTixData.Forms2025;
+
+namespace LanviLor.Forms2025
+{
+    /// <summary>
+    /// Fills the embedded template named by RESOURCE_NAME with 1099-B records, two form slots per
+    /// page, and returns a PDF stream or sends it to a printer.
+    /// </summary>
+    [FormType("1099-B")]
+    [FormYear(2025)]
+    [Print("5154-1099B-2025-OUTPUT.pdf")]
+    public class Print_5154_1099B_2025_OUTPUT : IPrint, IPhysicalPrint
+    {
+        public const string RESOURCE_NAME = "06f2a412-9296-4b79-840c-bbead5bb43d5";
+        /// <summary>
+        /// Slots per template page; names containing "#" get 1 or 2 appended, so "X#" becomes "X#1"
+        /// or "X#2".
+        /// </summary>
+        public const int FORMS_PER_PAGE = 2;
+
+        /// <summary>
+        /// Keeps only I_1099_B items, in input order; other objects in the list are dropped.
+        /// </summary>
+        public List<I_1099_B> ExtractOperableItems(List<object> objects)
+        {
+            Type T = typeof(I_1099_B);
+            var operableItems = objects.Where(q => T.IsAssignableFrom(q.GetType())).Select(q => (I_1099_B)q).ToList();
+            return operableItems;
+        }
+
+        public Stream PrintToPDF(List<object> forms, PrintParameters parameters)
+        {
+            // Extract operable items as forms to be printed and ignore device specific items in the collection
+            var formsList = this.ExtractOperableItems(forms);
+            // Any list with no I_1099_B item throws here, so FillFormsData always gets at least
+            // one record.
+            if (formsList.Count == 0) {
+                throw new System.Exception("No printable forms found");
+            }
+
+            // Format form's fields to be printed as data to respected field
+            List<List<FieldData>> inputData = new List<List<FieldData>>();
+            foreach (var form in formsList) {
+                _1099_B f =  form as _1099_B;
+                List<FieldData> data = f.ToFieldData();
+                inputData.Add(data);
+            }
+            // Main form
+            var filledData = FillFormsData(inputData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.CopyForRecipient ? true : false, parameters.DefaultData);
+            
+            Assembly assembley = Assembly.GetExecutingAssembly();
+            Stream stream = assembley.GetManifestResourceStream(RESOURCE_NAME);
+            Generate fieldGenerator = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrintInPDF);
+            foreach (var pageData in filledData)
+            {
+                fieldGenerator.ApplyDataToPage(pageData);
+            }
+                         
+            // Combine the pages in generator
+            string outputFileName = System.IO.Path.GetTempFileName();
+            // The combined pages go to a temporary file; its bytes are copied into memory so the
+            // file can be deleted before the stream is returned.
+            fieldGenerator.Save(outputFileName);
+            var ms = new MemoryStream(System.IO.File.ReadAllBytes(outputFileName));
+            ms.Position = 0;
+            System.IO.File.Delete(outputFileName);
+
+            
+            return ms;
+            
+        }
+
+        public void Print(List<object> forms, PrintParameters parameters)
+        {
+            // Extract operable items as forms to be printed and ignore device specific items in the collection
+            var formsList = this.ExtractOperableItems(forms);
+            if (formsList.Count == 0) {
+                throw new System.Exception("No printable forms found");
+            }
+
+            // Format form's fields to be printed as data to respected field
+            List<List<FieldData>> inputData = new List<List<FieldData>>();
+            foreach (var form in formsList) {
+                _1099_B f = form as _1099_B;
+                List<FieldData> data = f.ToFieldData();
+                inputData.Add(data);
+            }
+            // Main form
+            var filledData = FillFormsData(inputData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.CopyForRecipient ? true : false, parameters.DefaultData);        
+
+            Assembly assembley = Assembly.GetExecutingAssembly();
+            Stream stream = assembley.GetManifestResourceStream(RESOURCE_NAME);
+            Generate fieldGenerator = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrintInPDF);
+            foreach (var pageData in filledData)
+            {
+                fieldGenerator.ApplyDataToPage(pageData);
+            }
+
+            // Combine the pages in generator and convert it to pdf
+            List<String> files = fieldGenerator.SaveToFiles();
+            Render render = new Render(files, parameters.PrePrintedOffset, parameters.PrePrintedSizeOffset);
+
+            render.PrintPdf();
+        }
+
+        /**
+        * Format the data in the format that field will be able to understand.
+        */
+        private List<List<FieldData>> FillFormsData(List<List<FieldData>> data, int numberOfFormsPerPage, bool sameRecipientPerPage, List<FieldData> defaultData)
+        {
+            List<List<FieldData>> totalData = new List<List<FieldData>>();
+            // Recipient copy: each record gets its own page with its data repeated in both slots,
+            // so 3 records give 3 pages.
+            if (sameRecipientPerPage == true) 
+            {
+                foreach (var pageData in data)
+                {
+                    List<FieldData> outDataList = new List<FieldData>();
+                    for (int i = 1; i <= numberOfFormsPerPage; i++)
+                    {
+                        foreach (var singleData in pageData)
+                        {
+                            // Cloned so each slot gets its own field objects and the caller's
+                            // names stay unsuffixed.
+                            FieldData outData = singleData.Clone();
+                            if (outData.Name.Contains("#"))
+                                outData.Name = outData.Name + i;
+                            outDataList.Add(outData);
+                        }
+                        // The full default list is added once per slot, so with two slots it
+                        // appears twice on the page.
+                        if (defaultData.Count > 0)
+                        {
+                            outDataList.AddRange(defaultData);
+                        }
+                    }
+                    totalData.Add(outDataList);
+                }
+            }
+            else
+            {
+                // Records fill slot 1 then slot 2; a page is emitted once slot 2 is used.
+                int formNo = 1;
+                List<FieldData> outDataList = new List<FieldData>();
+                foreach (var pageData in data)
+                {            
+                    foreach (var singleData in pageData)
+                    {
+                        FieldData outData = singleData.Clone();
+                        if (outData.Name.Contains("#"))
+                            outData.Name = outData.Name + formNo;
+                        outDataList.Add(outData);
+                    }
+
+                    if (defaultData.Count > 0)
+                    {
+                        // Only default fields whose names end with the current slot number are
+                        // added.
+                        var copyData = defaultData.Where(q => q.Name.EndsWith(formNo.ToString())).ToList();
+                        outDataList.AddRange(copyData);
+                    }
+                    if (formNo >= numberOfFormsPerPage)
+                    {
+                        totalData.Add(outDataList);
+                        // Set to 0 because the increment below restarts the next page at slot 1.
+                        formNo = 0;
+                        outDataList = new List<FieldData>();
+                    }
+                    formNo++;
+                }
+
+                // Adds a final half-filled page for an odd count; 5 records give pages of 2, 2 and
+                // 1.
+                if (outDataList.Count > 0)
+                {
+                    totalData.Add(outDataList);
+                }
+
+            }
+            return totalData;
+            
+        }
+
+    }
+}

@@ -1,0 +1,203 @@
+using FireFormData.Forms2025;
+using DorbeVo;
+using DorbeVo.Forms2025;
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Linq;
+
+
+namespace LanviLor.Forms2025
+{
+    /// <summary>
+    /// Ties this printer to 2025 1099-B forms and to the named template. The template bytes come
+    /// from the manifest resource named by RESOURCE_NAME.
+    /// </summary>
+    [DorbeVo.FormTypeAttribute("1099-B")]
+    [DorbeVo.FormYearAttribute((Int16)2025)]
+    [DorbeVo.PrintAttribute("5155-1099B-Copy2-2025-OUTPUT.pdf")]
+    public class Print_5155_1099B_Copy2_2025_OUTPUT : IPrint, IPhysicalPrint
+    {
+        public const string RESOURCE_NAME = "a702659c-2dc0-44e9-8216-1314a45b22c0";
+        /// <summary>
+        /// Must stay equal to the count passed to FillFormsData in PrintToPDF and Print, which both
+        /// pass 2.
+        /// </summary>
+        public const int FORMS_PER_PAGE = 2;
+
+
+        /// <summary>
+        /// Keeps only objects implementing I_1099_B, in input order. Every element must be
+        /// non-null, because GetType is called on it.
+        /// </summary>
+        public List<I_1099_B> ExtractOperableItems(List<object> objects)
+        {
+            var interfaceType = typeof(I_1099_B);
+            var copies = objects.Where(q => interfaceType.IsAssignableFrom(q.GetType())).Select(q => ((I_1099_B)q)).ToList();
+            return copies;
+        }
+
+
+        public System.IO.Stream PrintToPDF(List<object> forms, PrintParameters parameters)
+        {
+            var _1099Bs = ExtractOperableItems(forms);
+            // Thrown before the template is loaded or a temporary file is made, so an empty or
+            // unrelated list produces no output.
+            if (_1099Bs.Count == 0)
+            {
+                throw new Exception("No printable forms found");
+            }
+
+            var _1099BFormData = new List<List<FieldData>>();
+
+            foreach (var _1099B_ in _1099Bs)
+            {
+                _1099_B _1099B = _1099B_ as _1099_B;
+                var data = _1099B.ToFieldData();
+                _1099BFormData.Add(data);
+            }
+
+            // Yields one field list per page. Recipient copies fill both slots with the same
+            // record; other kinds pack two records per page.
+            var dataList = FillFormsData(_1099BFormData, 2, parameters.FormKind == PrintParameters.FormKindEnum.Recipient, parameters.DefaultData);
+
+            Assembly assembly = Assembly.GetExecutingAssembly();
+            // GetManifestResourceStream returns null when no resource has this name.
+            System.IO.Stream stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
+
+            // The last argument is true only for on-screen output.
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.OnScreen);
+            foreach (var data in dataList)
+            {
+                generate.ApplyDataToPage(data);
+            }
+
+
+            // The PDF is written to disk and read back whole, so the file can be deleted before
+            // returning and the stream does not depend on it.
+            var filename = System.IO.Path.GetTempFileName();
+
+            generate.Save(filename);
+
+            var memory = new System.IO.MemoryStream(System.IO.File.ReadAllBytes(filename));
+
+            // Callers read from the start of the stream.
+            memory.Position = 0;
+            System.IO.File.Delete(filename);
+
+
+            return memory;
+        }
+
+        public void Print(List<object> forms, PrintParameters parameters)
+        {
+            var _1099Bs = ExtractOperableItems(forms);
+            if (_1099Bs.Count == 0)
+            {
+                throw new Exception("No printable forms found");
+            }
+
+            var _1099BFormData = new List<List<FieldData>>();
+
+            foreach (var _1099B_ in _1099Bs)
+            {
+                _1099_B _1099B = _1099B_ as _1099_B;
+                var data = _1099B.ToFieldData();
+                _1099BFormData.Add(data);
+            }
+
+            var dataList = FillFormsData(_1099BFormData, 2, parameters.FormKind == PrintParameters.FormKindEnum.Recipient, parameters.DefaultData);
+
+            Assembly assembly = Assembly.GetExecutingAssembly();
+            System.IO.Stream stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
+
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.OnScreen);
+            foreach (var data in dataList)
+            {
+                generate.ApplyDataToPage(data);
+            }
+
+            var files = generate.SaveToFiles();
+            // The offsets are passed through to align output on pre-printed paper.
+            var render = new Render(files, parameters.PrePrintedOffset, parameters.PrePrintedSizeOffset);
+            render.PrintPdf();
+        }
+
+        /// <summary>
+        /// Returns one entry per page; "#" names get the slot number appended. With 2 per page and
+        /// three records, page 1 holds "Box#1" and "Box#2", and page 2 holds record three as
+        /// "Box#1".
+        /// </summary>
+        private List<List<FieldData>> FillFormsData(List<List<FieldData>> data, int numberOfFormsPerPage, bool sameRecipientPerPage, List<FieldData> defaultData)
+        {
+            var fieldDataList = new List<List<FieldData>>();
+            if (sameRecipientPerPage)
+            {
+                foreach (var recipientData in data)
+                {
+                    var dataList = new List<FieldData>();
+                    for (int copyCount = 1; copyCount <= numberOfFormsPerPage; copyCount += 1)
+                    {
+                        foreach (var fieldData in recipientData)
+                        {
+                            var copy = fieldData.Clone();
+                            if (copy.Name.Contains("#"))
+                            {
+                                copy.Name = copy.Name + copyCount.ToString();
+                            }
+                            dataList.Add(copy);
+                        }
+                        // The whole default list is appended once for each copy, not filtered by
+                        // slot.
+                        if (defaultData.Count > 0)
+                        {
+                            dataList.AddRange(defaultData);
+                        }
+                    }
+                    fieldDataList.Add(dataList);
+                }
+
+            }
+            else
+            {
+                int formNo = 1;
+                var dataList = new List<FieldData>();
+                foreach (var recipientData in data)
+                {
+                    foreach (var fieldData in recipientData)
+                    {
+                        var copy = fieldData.Clone();
+                        if (copy.Name.Contains("#"))
+                        {
+                            copy.Name = copy.Name + formNo.ToString();
+                        }
+                        dataList.Add(copy);
+                    }
+                    if (defaultData.Count > 0)
+                    {
+                        // Only default fields whose name ends in the slot number are added. A name
+                        // ending in "11" also matches slot 1.
+                        var subData = defaultData.Where(q => q.Name.EndsWith(formNo.ToString())).ToList();
+                        dataList.AddRange(subData);
+                    }
+                    if (formNo >= numberOfFormsPerPage)
+                    {
+                        fieldDataList.Add(dataList);
+                        // Set to 0 because the increment below makes the next record slot 1.
+                        formNo = 0;
+                        dataList = new List<FieldData>();
+                    }
+                    formNo += 1;
+
+                }
+                // Adds the last page when an odd record count leaves slot 2 empty.
+                if (dataList.Count > 0)
+                {
+                    fieldDataList.Add(dataList);
+                }
+            }
+
+            return fieldDataList;
+        }
+    }
+}

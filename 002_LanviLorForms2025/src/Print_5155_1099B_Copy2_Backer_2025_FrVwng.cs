@@ -1,0 +1,203 @@
+using FireFormData.Forms2025;
+using DorbeVo;
+using DorbeVo.Forms2025;
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Linq;
+
+
+namespace LanviLor.Forms2025
+{
+    /// <summary>
+    /// Ties this printer to 2025 1099-B forms and to the named template. The template bytes come
+    /// from the manifest resource named by RESOURCE_NAME.
+    /// </summary>
+    [DorbeVo.FormTypeAttribute("1099-B")]
+    [DorbeVo.FormYearAttribute((Int16)2025)]
+    [DorbeVo.PrintAttribute("5155-1099B-Copy2-Backer-2025-FrVwng.pdf")]
+    public class Print_5155_1099B_Copy2_Backer_2025_FrVwng : IPrint, IPhysicalPrint
+    {
+        public const string RESOURCE_NAME = "6f06b5dc-6c09-4bec-a3cb-4cf91eb6de5b";
+        /// <summary>
+        /// Must stay equal to the count passed to FillFormsData in PrintToPDF and Print, which both
+        /// pass 1.
+        /// </summary>
+        public const int FORMS_PER_PAGE = 1;
+
+
+        /// <summary>
+        /// Keeps only objects implementing I_1099_B, in input order. Every element must be
+        /// non-null, because GetType is called on it.
+        /// </summary>
+        public List<I_1099_B> ExtractOperableItems(List<object> objects)
+        {
+            var interfaceType = typeof(I_1099_B);
+            var copies = objects.Where(q => interfaceType.IsAssignableFrom(q.GetType())).Select(q => ((I_1099_B)q)).ToList();
+            return copies;
+        }
+
+
+        public System.IO.Stream PrintToPDF(List<object> forms, PrintParameters parameters)
+        {
+            var _1099Bs = ExtractOperableItems(forms);
+            // Thrown before the template is loaded or a temporary file is made, so an empty or
+            // unrelated list produces no output.
+            if (_1099Bs.Count == 0)
+            {
+                throw new Exception("No printable forms found");
+            }
+
+            var _1099BFormData = new List<List<FieldData>>();
+
+            foreach (var _1099B_ in _1099Bs)
+            {
+                _1099_B _1099B = _1099B_ as _1099_B;
+                var data = _1099B.ToFieldData();
+                _1099BFormData.Add(data);
+            }
+
+            // Yields one field list per page. Recipient copies put each record on its own page;
+            // other kinds pack records into page slots.
+            var dataList = FillFormsData(_1099BFormData, 1, parameters.FormKind == PrintParameters.FormKindEnum.Recipient, parameters.DefaultData);
+
+            Assembly assembly = Assembly.GetExecutingAssembly();
+            // GetManifestResourceStream returns null when no resource has this name.
+            System.IO.Stream stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
+
+            // The last argument is true only for on-screen output.
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.OnScreen);
+            foreach (var data in dataList)
+            {
+                generate.ApplyDataToPage(data);
+            }
+
+
+            // The PDF is written to disk and read back whole, so the file can be deleted before
+            // returning and the stream does not depend on it.
+            var filename = System.IO.Path.GetTempFileName();
+
+            generate.Save(filename);
+
+            var memory = new System.IO.MemoryStream(System.IO.File.ReadAllBytes(filename));
+
+            // Callers read from the start of the stream.
+            memory.Position = 0;
+            System.IO.File.Delete(filename);
+
+
+            return memory;
+        }
+
+        public void Print(List<object> forms, PrintParameters parameters)
+        {
+            var _1099Bs = ExtractOperableItems(forms);
+            if (_1099Bs.Count == 0)
+            {
+                throw new Exception("No printable forms found");
+            }
+
+            var _1099BFormData = new List<List<FieldData>>();
+
+            foreach (var _1099B_ in _1099Bs)
+            {
+                _1099_B _1099B = _1099B_ as _1099_B;
+                var data = _1099B.ToFieldData();
+                _1099BFormData.Add(data);
+            }
+
+            var dataList = FillFormsData(_1099BFormData, 1, parameters.FormKind == PrintParameters.FormKindEnum.Recipient, parameters.DefaultData);
+
+            Assembly assembly = Assembly.GetExecutingAssembly();
+            System.IO.Stream stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
+
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.OnScreen);
+            foreach (var data in dataList)
+            {
+                generate.ApplyDataToPage(data);
+            }
+
+            var files = generate.SaveToFiles();
+            // The offsets are passed through to align output on pre-printed paper.
+            var render = new Render(files, parameters.PrePrintedOffset, parameters.PrePrintedSizeOffset);
+            render.PrintPdf();
+        }
+
+        /// <summary>
+        /// Returns one entry per page. Field names containing "#" get their slot number appended,
+        /// so with one form per page "Box#" becomes "Box#1".
+        /// </summary>
+        private List<List<FieldData>> FillFormsData(List<List<FieldData>> data, int numberOfFormsPerPage, bool sameRecipientPerPage, List<FieldData> defaultData)
+        {
+            var fieldDataList = new List<List<FieldData>>();
+            if (sameRecipientPerPage)
+            {
+                foreach (var recipientData in data)
+                {
+                    var dataList = new List<FieldData>();
+                    for (int copyCount = 1; copyCount <= numberOfFormsPerPage; copyCount += 1)
+                    {
+                        foreach (var fieldData in recipientData)
+                        {
+                            var copy = fieldData.Clone();
+                            // Only "#" names are slot-specific; other names are copied unchanged.
+                            if (copy.Name.Contains("#"))
+                            {
+                                copy.Name = copy.Name + copyCount.ToString();
+                            }
+                            dataList.Add(copy);
+                        }
+                        if (defaultData.Count > 0)
+                        {
+                            dataList.AddRange(defaultData);
+                        }
+                    }
+                    fieldDataList.Add(dataList);
+                }
+
+            }
+            else
+            {
+                int formNo = 1;
+                var dataList = new List<FieldData>();
+                foreach (var recipientData in data)
+                {
+                    foreach (var fieldData in recipientData)
+                    {
+                        var copy = fieldData.Clone();
+                        if (copy.Name.Contains("#"))
+                        {
+                            copy.Name = copy.Name + formNo.ToString();
+                        }
+                        dataList.Add(copy);
+                    }
+                    if (defaultData.Count > 0)
+                    {
+                        // Only default fields whose name ends in the slot number are added. A name
+                        // ending in "11" also matches slot 1.
+                        var subData = defaultData.Where(q => q.Name.EndsWith(formNo.ToString())).ToList();
+                        dataList.AddRange(subData);
+                    }
+                    // With one form per page this is true for every record, so each record becomes
+                    // its own page.
+                    if (formNo >= numberOfFormsPerPage)
+                    {
+                        fieldDataList.Add(dataList);
+                        // Set to 0 because the increment below makes the next record slot 1.
+                        formNo = 0;
+                        dataList = new List<FieldData>();
+                    }
+                    formNo += 1;
+
+                }
+                // Adds a partly filled last page.
+                if (dataList.Count > 0)
+                {
+                    fieldDataList.Add(dataList);
+                }
+            }
+
+            return fieldDataList;
+        }
+    }
+}

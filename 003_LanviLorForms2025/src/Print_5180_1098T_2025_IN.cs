@@ -1,0 +1,188 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using WelmeTixData.Forms2025;
+using DorbeVo;
+using DorbeVo.Forms2025;
+
+namespace LanviLor.Forms2025
+{
+    /// <summary>
+    /// Each recipient's fields fill one slot on a one-form page. Field names containing "#" get the
+    /// slot number appended.
+    /// </summary>
+    [FormType("1098-T")]
+    [FormYear(2025)]
+    [Print("5180-1098T-2025-IN.pdf")]
+    public class Print_5180_1098T_2025_IN : IPrint, IPhysicalPrint
+    {
+        /// <summary>
+        /// Manifest resource name of the embedded blank form. It must match exactly, or
+        /// GetManifestResourceStream returns null.
+        /// </summary>
+        public const string RESOURCE_NAME = "0cf5506a-adfa-4585-87ad-e7c3de9cd002";
+        /// <summary>
+        /// With 1 per page, both branches of FillFormsData give one page per recipient, and every
+        /// "#" field is suffixed 1.
+        /// </summary>
+        public const int FORMS_PER_PAGE = 1;
+
+        /// <summary>
+        /// Keeps only the items whose runtime type implements I_1098_T, in input order. Other
+        /// objects are dropped without an error.
+        /// </summary>
+        public List<I_1098_T> ExtractOperableItems(List<object> objects)
+        {
+            var targetType = typeof(I_1098_T);
+            var forms = objects.Where(q => targetType.IsAssignableFrom(q.GetType())).Select(q => q as I_1098_T).ToList();
+            return forms;
+        }
+
+        /// <summary>
+        /// The caller owns the returned stream and must dispose it.
+        /// </summary>
+        public Stream PrintToPDF(List<object> forms, PrintParameters parameters)
+        {
+            var operableItems = ExtractOperableItems(forms);
+            // An empty or unrelated input list never produces a document.
+            if (operableItems.Count == 0)
+            {
+                throw new Exception("No printable forms found");
+            }
+            var data = new List<List<FieldData>>();
+
+            foreach (var form in operableItems)
+            {
+                var aForm = form as _1098_T;
+                var formData = aForm.ToFieldData();
+                data.Add(formData);
+            }
+
+            // FormKind Multiple repeats each recipient in every slot of its own page. Any other
+            // kind fills the slots with consecutive recipients.
+            var calculatedData = FillFormsData(data, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.Multiple, parameters.DefaultData);
+
+            var assembly = Assembly.GetExecutingAssembly();
+            var stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.FrontAndBack);
+            foreach (var datum in calculatedData)
+                generate.ApplyDataToPage(datum);
+            // The PDF is saved to a temp file, read into memory, and then the file is deleted.
+            var path = Path.GetTempFileName();
+            generate.Save(path);
+            var result = new MemoryStream(File.ReadAllBytes(path));
+            result.Position = 0;
+            File.Delete(path);
+            return result;
+        }
+
+        public void Print(List<object> forms, PrintParameters parameters)
+        {
+            var operableItems = ExtractOperableItems(forms);
+            if (operableItems.Count == 0)
+            {
+                throw new Exception("No printable forms found");
+            }
+            var data = new List<List<FieldData>>();
+
+            foreach (var form in operableItems)
+            {
+                var aForm = form as _1098_T;
+                var formData = aForm.ToFieldData();
+                data.Add(formData);
+            }
+
+            var calculatedData = FillFormsData(data, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.Multiple, parameters.DefaultData);
+
+            var assembly = Assembly.GetExecutingAssembly();
+            var stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.FrontAndBack);
+
+            foreach (var datum in calculatedData)
+            {
+                generate.ApplyDataToPage(datum);
+            }
+
+            // Print needs the saved files for Render; it returns no stream.
+            var files = generate.SaveToFiles();
+            var printer = new Render(files, parameters.PrePrintedOffset, parameters.PrePrintedSizeOffset);
+            printer.PrintPdf();
+        }
+
+        #region Private Methods
+
+        /// <summary>
+        /// Returns one field list per page, built from clones of the fields.
+        /// </summary>
+        private List<List<FieldData>> FillFormsData(List<List<FieldData>> data, int numberOfFormsPerPage, bool sameRecipientPerPage, List<FieldData> defaultData)
+        {
+            var result = new List<List<FieldData>>();
+            if (sameRecipientPerPage)
+            {
+                foreach (var datum in data)
+                {
+                    var list = new List<FieldData>();
+                    for (var s = 1; s <= numberOfFormsPerPage; s++)
+                    {
+                        foreach (var dt in datum)
+                        {
+                            var copy = dt.Clone();
+                            if (copy.Name.Contains("#"))
+                                copy.Name += s;
+                            list.Add(copy);
+                        }
+                        // In this branch all default fields are added for every slot, unsuffixed
+                        // and not cloned.
+                        if (defaultData.Count > 0)
+                        {
+                            list.AddRange(defaultData);
+                        }
+                    }
+                    result.Add(list);
+                }
+            }
+            else
+            {
+                int formNo = 1;
+                List<FieldData> list = new List<FieldData>();
+                foreach (var datum in data)
+                {
+                    foreach (var dt in datum)
+                    {
+                        var copy = dt.Clone();
+                        if (copy.Name.Contains("#"))
+                            copy.Name += formNo;
+                        list.Add(copy);
+                    }
+                    if (defaultData.Count > 0)
+                    {
+                        // Only defaults whose name ends with the slot number are kept. With one
+                        // slot, that means names ending in "1".
+                        var extraFields = defaultData.Where(q => q.Name.EndsWith(formNo.ToString())).ToList();
+                        list.AddRange(extraFields);
+                    }
+
+                    if (formNo >= numberOfFormsPerPage)
+                    {
+                        result.Add(list);
+                        // Set to 0 so the increment below restarts numbering at slot 1.
+                        formNo = 0;
+                        list = new List<FieldData>();
+                    }
+                    formNo++;
+                }
+
+                // With 1 per page, every page has already been emitted, so this list is empty
+                // here.
+                if (list.Count > 0)
+                    result.Add(list);
+            }
+
+            return result;
+        }
+
+        #endregion
+    }
+}
