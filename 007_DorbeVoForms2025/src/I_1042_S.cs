@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DorbeVo;
-using PrintLbl;
 
 namespace DorbeVo.Forms2025
 {

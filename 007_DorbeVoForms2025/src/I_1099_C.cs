@@ -1,4 +1,3 @@
-using FireFormCode;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,3 +1,4 @@
+using FireFormCode = DorbeVo;
 using System;
 using System.Collections.Generic;
 

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DorbeVo.IIError;
-using DorbeVo.IIOptOut;
 
 namespace DorbeVo.Forms2025
 {
@@ -15,7 +13,7 @@ namespace DorbeVo.Forms2025
     [FormYear(2025)]
     [FormType("1099-MISC")]
     [ImportExportTitle("1099-MISC")]
-    [DisplayOrder(priority = 0)]
+    [DisplayOrder(0)]
     public interface I_1099_MISC : IId
     {
         /// <summary>
@@ -31,12 +29,12 @@ namespace DorbeVo.Forms2025
         /// </summary>
         [IPayerAttribute("TinNumber")]
         [ImportExportColumnName("Payer's TIN")]
-        [DisplayOrder(priority = 0)]
-        [PrintOrder(order = 42)]
+        [DisplayOrder(0)]
+        [PrintOrder(42)]
         [ImportExportExampleData("Payer's Tax ID must be 9 numeric digits as an  EIN XX-XXXXXXX,  SSN XXX-XX-XXXX,  or Unknown XXXXXXXXX.")]
-        [SbaPrintColumnName(Name = "P-TIN")]
+        [SbaPrintColumnName("P-TIN")]
         [Required]
-        [MaxLength(11, ErrorMessage = "Payer's TIN cannot have more than 11 characters")]
+        [MaxLength(11)]
         string PAYERS_TIN_ { get; set; }
 
         /// <summary>
@@ -45,12 +43,12 @@ namespace DorbeVo.Forms2025
         /// </summary>
         [IPayerAttribute("Name")]
         [ImportExportColumnName("Payer's name")]
-        [DisplayOrder(priority = 1)]
-        [PrintOrder(order = 34)]
+        [DisplayOrder(1)]
+        [PrintOrder(34)]
         [ImportExportExampleData("Payer's Name must contain between 1 and 40 characters.")]
-        [SbaPrintColumnName(Name = "P-Name 1")]
+        [SbaPrintColumnName("P-Name 1")]
         [Required]
-        [MaxLength(70, ErrorMessage = "Payer's Name cannot have more than 70 characters")]
+        [MaxLength(70)]
         string PAYERS_name_1_ { get; set; }
 
         /// <summary>
@@ -60,31 +58,31 @@ namespace DorbeVo.Forms2025
         /// </summary>
         [IPayerAttribute("StreetAddress")]
         [ImportExportColumnName("Street address 1")]
-        [DisplayOrder(priority = 2)]
-        [PrintOrder(order = 35)]
+        [DisplayOrder(2)]
+        [PrintOrder(35)]
         [ImportExportExampleData("Payer's Address 1 must contain between 1 and 40 characters.")]
-        [SbaPrintColumnName(Name = "P-Addr Line 1")]
+        [SbaPrintColumnName("P-Addr Line 1")]
         [Required]
-        [MaxLength(40, ErrorMessage = "Payer's Address 1 cannot have more than 40 characters")]
+        [MaxLength(40)]
         string PAYERS_street_address_1_ { get; set; }
 
         [IPayerAttribute("StreetAddress2")]
         [ImportExportColumnName("Street address 2")]
-        [DisplayOrder(priority = 3)]
-        [PrintOrder(order = 36)]
+        [DisplayOrder(3)]
+        [PrintOrder(36)]
         [ImportExportExampleData("Payer's Address 2 may contain between 1 and 40 characters.")]
-        [SbaPrintColumnName(Name = "P-Addr Line 2")]
-        [MaxLength(40, ErrorMessage = "Payer's Address 2 cannot have more than 40 characters")]
+        [SbaPrintColumnName("P-Addr Line 2")]
+        [MaxLength(40)]
         string PAYERS_street_address_2_ { get; set; }
 
         [IPayerAttribute("City")]
         [ImportExportColumnName("City or town")]
-        [DisplayOrder(priority = 4)]
-        [PrintOrder(order = 37)]
+        [DisplayOrder(4)]
+        [PrintOrder(37)]
         [ImportExportExampleData("Payer's City or Town must contain between 1 and 40 characters. The city field cannot contain any special characters, such as dashes, slashes, periods, commas, etc.")]
-        [SbaPrintColumnName(Name = "P-City")]
+        [SbaPrintColumnName("P-City")]
         [Required]
-        [MaxLength(60, ErrorMessage = "Payer's City cannot have more than 60 characters")]
+        [MaxLength(60)]
         string PAYERS_city_ { get; set; }
 
         /// <summary>
@@ -93,13 +91,13 @@ namespace DorbeVo.Forms2025
         /// </summary>
         [IPayerAttribute("State")]
         [ImportExportColumnName("State or province")]
-        [DisplayOrder(priority = 5)]
-        [PrintOrder(order = 38)]
+        [DisplayOrder(5)]
+        [PrintOrder(38)]
         [ImportExportExampleData("Payer's State or Province must contain only 2 alpha characters for a valid state or US Territory.   Reference the State Codes Tab for valid state codes. ")]
-        [SbaPrintColumnName(Name = "P-State")]
+        [SbaPrintColumnName("P-State")]
         [Required]
         [ForceUppercase]
-        [MaxLength(25, ErrorMessage = "Payer's State or Province cannot have more than 25 characters")]
+        [MaxLength(25)]
         string PAYERS_state_ { get; set; }
 
         /// <summary>
@@ -108,14 +106,14 @@ namespace DorbeVo.Forms2025
         /// </summary>
         [IPayerAttribute("Country")]
         [ImportExportColumnName("Country")]
-        [DisplayOrder(priority = 6)]
-        [PrintOrder(order = 40)]
+        [DisplayOrder(6)]
+        [PrintOrder(40)]
         [ImportExportExampleData("Payer's Country code must be US. Please enter US in the field below.")]
-        [SbaPrintColumnName(Name = "P-Country")]
+        [SbaPrintColumnName("P-Country")]
         [Required]
-        [DefaultValue(Value = "US")]
+        [DefaultValue("US")]
         [ForceUppercase]
-        [MaxLength(100, ErrorMessage = "Payer's Country cannot have more than 100 characters")]
+        [MaxLength(100)]
         string PAYERS_country_ { get; set; }
 
         /// <summary>
@@ -124,12 +122,12 @@ namespace DorbeVo.Forms2025
         /// </summary>
         [IPayerAttribute("PostalCode")]
         [ImportExportColumnName("ZIP or foreign postal code")]
-        [DisplayOrder(priority = 7)]
-        [PrintOrder(order = 39)]
+        [DisplayOrder(7)]
+        [PrintOrder(39)]
         [ImportExportExampleData("Payer's Zip or Foreign Postal Code must only contain 5 or 9 numeric characters.   If you are using a 9-digit code, you may include a hyphen after the 5th number.")]
-        [SbaPrintColumnName(Name = "P-Zip")]
+        [SbaPrintColumnName("P-Zip")]
         [Required]
-        [MaxLength(15, ErrorMessage = "Payer's Zip or Foreign Postal Code cannot have more than 15 characters")]
+        [MaxLength(15)]
         string PAYERS_postal_code_ { get; set; }
 
         /// <summary>
@@ -138,11 +136,11 @@ namespace DorbeVo.Forms2025
         /// </summary>
         [IPayerAttribute("PhoneNumber")]
         [ImportExportColumnName("Telephone no.")]
-        [DisplayOrder(priority = 8)]
-        [PrintOrder(order = 41)]
+        [DisplayOrder(8)]
+        [PrintOrder(41)]
         [ImportExportExampleData("Payer's Phone Number must contain 10 numeric characters. You may include hyphens in the proper places. If not, hyphens will be added after import.")]
-        [SbaPrintColumnName(Name = "P-Phone")]
-        [MaxLength(15, ErrorMessage = "Payer's Phone Number cannot have more than 15 characters")]
+        [SbaPrintColumnName("P-Phone")]
+        [MaxLength(15)]
         string PAYERS_telephone_no_ { get; set; }
 
         /// <summary>
@@ -151,10 +149,10 @@ namespace DorbeVo.Forms2025
         /// </summary>
         [IPayerAttribute("Email")]
         [ImportExportColumnName("Email")]
-        [DisplayOrder(priority = 9)]
-        [PrintOrder(order = 48)]
+        [DisplayOrder(9)]
+        [PrintOrder(48)]
         [ImportExportExampleData("If added, Payer's Email must contain the @ symbol and at least one letter before and after the @ symbol.")]
-        [MaxLength(50, ErrorMessage = "Payer's Email cannot have more than 50 characters")]
+        [MaxLength(50)]
         string Payer_email_ { get; set; }
 
         /// <summary>
@@ -163,12 +161,12 @@ namespace DorbeVo.Forms2025
         /// </summary>
         [IRecipientAttribute("TinNumber")]
         [ImportExportColumnName("Recipient's TIN")]
-        [DisplayOrder(priority = 10)]
-        [PrintOrder(order = 0)]
+        [DisplayOrder(10)]
+        [PrintOrder(0)]
         [ImportExportExampleData("Recipient's Tax ID must be 9 numeric digits as an  EIN XX-XXXXXXX,  SSN XXX-XX-XXXX, or Unknown XXXXXXXXX.")]
-        [SbaPrintColumnName(Name = "R-TIN")]
+        [SbaPrintColumnName("R-TIN")]
         [Required]
-        [MaxLength(11, ErrorMessage = "Recipient's TIN cannot have more than 11 characters")]
+        [MaxLength(11)]
         string RECIPIENTS_TIN_ { get; set; }
 
 
@@ -178,11 +176,11 @@ namespace DorbeVo.Forms2025
         /// </summary>
         [IRecipientAttribute("FirstName")]
         [ImportExportColumnName("Recipient's first name")]
-        [DisplayOrder(priority = 11)]
-        [PrintOrder(order = 2)]
+        [DisplayOrder(11)]
+        [PrintOrder(2)]
         [ImportExportExampleData("Recipient's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand.  If an invalid character is entered, there will be an error shown after you import your data. ")]
-        [SbaPrintColumnName(Name = "R-First name")]
-        [MaxLength(40, ErrorMessage = "Recipient's First Name cannot have more than 40 characters")]
+        [SbaPrintColumnName("R-First name")]
+        [MaxLength(40)]
         string RECIPIENTS_name_1_ { get; set; }
 
         /// <summary>
@@ -191,53 +189,53 @@ namespace DorbeVo.Forms2025
         /// </summary>
         [IRecipientAttribute("LastName")]
         [ImportExportColumnName("Recipient's last name")]
-        [DisplayOrder(priority = 12)]
-        [PrintOrder(order = 1)]
+        [DisplayOrder(12)]
+        [PrintOrder(1)]
         [ImportExportExampleData("Recipient's Last Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand.  If an invalid character is entered, there will be an error shown after you import your data.   If the recipient is a company and only has one name, you can enter it in this field and leave Recipient's First Name blank.")]
-        [SbaPrintColumnName(Name = "R-Last name/Company")]
+        [SbaPrintColumnName("R-Last name/Company")]
         [Required]
-        [MaxLength(40, ErrorMessage = "Recipient's Last Name cannot have more than 40 characters")]
+        [MaxLength(40)]
         string RECIPIENTS_name_2_ { get; set; }
 
         [IRecipientAttribute("StreetAddress1")]
         [ImportExportColumnName("Street address 1")]
-        [DisplayOrder(priority = 13)]
-        [PrintOrder(order = 3)]
+        [DisplayOrder(13)]
+        [PrintOrder(3)]
         [ImportExportExampleData("Recipient's Address 1 must contain between 1 and 40 characters.")]
-        [SbaPrintColumnName(Name = "R-Addr line 1")]
+        [SbaPrintColumnName("R-Addr line 1")]
         [Required]
-        [MaxLength(40, ErrorMessage = "Recipient's Address 1 cannot have more than 40 characters")]
+        [MaxLength(40)]
         string RECIPIENTS_street_address_1_ { get; set; }
 
 
         [IRecipientAttribute("StreetAddress2")]
         [ImportExportColumnName("Street address 2")]
-        [DisplayOrder(priority = 14)]
-        [PrintOrder(order = 4)]
+        [DisplayOrder(14)]
+        [PrintOrder(4)]
         [ImportExportExampleData("Recipient's Address 2 may contain between 1 and 40 characters.")]
-        [SbaPrintColumnName(Name = "R-Addr line 2")]
-        [MaxLength(40, ErrorMessage = "Recipient's Address 2 cannot have more than 40 characters")]
+        [SbaPrintColumnName("R-Addr line 2")]
+        [MaxLength(40)]
         string RECIPIENTS_street_address_2_ { get; set; }
 
         [IRecipientAttribute("City")]
         [ImportExportColumnName("City or town")]
-        [DisplayOrder(priority = 15)]
-        [PrintOrder(order = 5)]
+        [DisplayOrder(15)]
+        [PrintOrder(5)]
         [ImportExportExampleData("Recipient's City or Town must contain between 1 and 40 characters. The city field cannot contain any special characters, such as dashes, slashes, periods, commas, etc.")]
-        [SbaPrintColumnName(Name = "R-City")]
+        [SbaPrintColumnName("R-City")]
         [Required]
-        [MaxLength(60, ErrorMessage = "Recipient's City cannot have more than 60 characters")]
+        [MaxLength(60)]
         string RECIPIENTS_city_ { get; set; }
 
         [IRecipientAttribute("State")]
         [ImportExportColumnName("State or province")]
-        [DisplayOrder(priority = 16)]
-        [PrintOrder(order = 6)]
+        [DisplayOrder(16)]
+        [PrintOrder(6)]
         [ImportExportExampleData("Recipient's State or Province must contain only 2 alpha characters for a valid state or US Territory.   Reference the State Codes Tab for valid state codes.")]
-        [SbaPrintColumnName(Name = "R-State")]
+        [SbaPrintColumnName("R-State")]
         [Required]
         [ForceUppercase]
-        [MaxLength(25, ErrorMessage = "Recipient's State or Province cannot have more than 25 characters")]
+        [MaxLength(25)]
         string RECIPIENTS_state_ { get; set; }
 
 
@@ -247,14 +245,14 @@ namespace DorbeVo.Forms2025
         /// </summary>
         [IRecipientAttribute("Country")]
         [ImportExportColumnName("Country")]
-        [DisplayOrder(priority = 17)]
-        [PrintOrder(order = 8)]
+        [DisplayOrder(17)]
+        [PrintOrder(8)]
         [ImportExportExampleData("Recipient's Country must contain only 2 alpha characters for a valid Country.   Reference the Country Codes Tab for valid country codes.")]
-        [SbaPrintColumnName(Name = "R-Country")]
+        [SbaPrintColumnName("R-Country")]
         [Required]
-        [DefaultValue(Value = "US")]
+        [DefaultValue("US")]
         [ForceUppercase]
-        [MaxLength(100, ErrorMessage = "Recipient's Country cannot have more than 100 characters")]
+        [MaxLength(100)]
         string RECIPIENTS_country_ { get; set; }
 
         /// <summary>
@@ -263,12 +261,12 @@ namespace DorbeVo.Forms2025
         /// </summary>
         [IRecipientAttribute("PostalCode")]
         [ImportExportColumnName("ZIP or foreign postal code")]
-        [DisplayOrder(priority = 18)]
-        [PrintOrder(order = 7)]
+        [DisplayOrder(18)]
+        [PrintOrder(7)]
         [ImportExportExampleData("Recipient's ZIP or Foreign Postal Code must only contain 5 or 9 numeric characters.   If you are using a 9-digit code, you may include a hyphen after the 5th number.")]
-        [SbaPrintColumnName(Name = "R-Zip")]
+        [SbaPrintColumnName("R-Zip")]
         [Required]
-        [MaxLength(15, ErrorMessage = "Recipient's ZIP or Foreign Postal Code cannot have more than 15 characters")]
+        [MaxLength(15)]
         string RECIPIENTS_postal_code_ { get; set; }
 
         /// <summary>
@@ -277,19 +275,19 @@ namespace DorbeVo.Forms2025
         /// </summary>
         [IRecipientAttribute("Email")]
         [ImportExportColumnName("Email")]
-        [DisplayOrder(priority = 19)]
-        [PrintOrder(order = 52)]
+        [DisplayOrder(19)]
+        [PrintOrder(52)]
         [ImportExportExampleData("If a recipient email address is provided, we will email the recipient for consent for electronic delivery of tax forms should you choose that service option. If the recipient consents, they will get immediate access to their tax form(s) online and a paper copy will not be mailed. ")]
-        [MaxLength(250, ErrorMessage = "Recipient's Email cannot have more than 250 characters")]
+        [MaxLength(250)]
         string Recipient_email_ { get; set; }
 
         [IRecipientAttribute("PhoneNumber")]
         [ImportExportColumnName("Telephone no.")]
-        [DisplayOrder(priority = 20)]
-        [PrintOrder(order = 9)]
+        [DisplayOrder(20)]
+        [PrintOrder(9)]
         [ImportExportExampleData("If entered, Recipient's Phone must contain 10 numeric characters. You may include hyphens in the proper places. If not, hyphens will be added after import.")]
-        [SbaPrintColumnName(Name = "R-Phone")]
-        [MaxLength(25, ErrorMessage = "Recipient's Phone cannot have more than 25 characters")]
+        [SbaPrintColumnName("R-Phone")]
+        [MaxLength(25)]
         string Recipient_phone_ { get; set; }
 
         /// <summary>
@@ -297,26 +295,26 @@ namespace DorbeVo.Forms2025
         /// rather than zero. The example text allows up to 12 numeric characters per amount.
         /// </summary>
         [ImportExportColumnName("1 Rents")]
-        [DisplayOrder(priority = 21)]
-        [PrintOrder(order = 12)]
+        [DisplayOrder(21)]
+        [PrintOrder(12)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12. ")]
-        [SbaPrintColumnName(Name = "Box 1 amt")]
+        [SbaPrintColumnName("Box 1 amt")]
         [Required]
         decimal? Rents_ { get; set; }
 
         [ImportExportColumnName("2 Royalties")]
-        [DisplayOrder(priority = 22)]
-        [PrintOrder(order = 13)]
+        [DisplayOrder(22)]
+        [PrintOrder(13)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12. ")]
-        [SbaPrintColumnName(Name = "Box 2 amt")]
+        [SbaPrintColumnName("Box 2 amt")]
         [Required]
         decimal? Royalties_ { get; set; }
 
         [ImportExportColumnName("3 Other income")]
-        [DisplayOrder(priority = 23)]
-        [PrintOrder(order = 14)]
+        [DisplayOrder(23)]
+        [PrintOrder(14)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12. ")]
-        [SbaPrintColumnName(Name = "Box 3 amt")]
+        [SbaPrintColumnName("Box 3 amt")]
         [Required]
         decimal? Other_income_ { get; set; }
 
@@ -325,25 +323,25 @@ namespace DorbeVo.Forms2025
         /// blank here passes validation.
         /// </summary>
         [ImportExportColumnName("4 Federal income tax withheld")]
-        [DisplayOrder(priority = 24)]
-        [PrintOrder(order = 15)]
+        [DisplayOrder(24)]
+        [PrintOrder(15)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12. ")]
-        [SbaPrintColumnName(Name = "Box 4 amt")]
+        [SbaPrintColumnName("Box 4 amt")]
         decimal? Federal_tax_withheld_ { get; set; }
 
         [ImportExportColumnName("5 Fishing boat proceeds")]
-        [DisplayOrder(priority = 25)]
-        [PrintOrder(order = 16)]
+        [DisplayOrder(25)]
+        [PrintOrder(16)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12. ")]
-        [SbaPrintColumnName(Name = "Box 5 amt")]
+        [SbaPrintColumnName("Box 5 amt")]
         [Required]
         decimal? Fishing_boat_proceeds_ { get; set; }
 
         [ImportExportColumnName("6 Medical and health care payments")]
-        [DisplayOrder(priority = 26)]
-        [PrintOrder(order = 17)]
+        [DisplayOrder(26)]
+        [PrintOrder(17)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12. ")]
-        [SbaPrintColumnName(Name = "Box 6 amt")]
+        [SbaPrintColumnName("Box 6 amt")]
         [Required]
         decimal? Medical_and_health_ { get; set; }
 
@@ -352,50 +350,50 @@ namespace DorbeVo.Forms2025
         /// and TRUE checks the box.
         /// </summary>
         [ImportExportColumnName("7 Payer made direct sales totaling $5,000 or more of consumer products to recipient for resale")]
-        [DisplayOrder(priority = 27)]
-        [PrintOrder(order = 18)]
+        [DisplayOrder(27)]
+        [PrintOrder(18)]
         [ImportExportExampleData("This field must say FALSE to leave the box unchecked.  It must say TRUE if the box is to be checked.  Blank = FALSE.")]
-        [SbaPrintColumnName(Name = "Box 7 CB")]
+        [SbaPrintColumnName("Box 7 CB")]
         [Required]
         bool? Payer_made_direct_ { get; set; }
 
         [ImportExportColumnName("8 Substitute payments in lieu of dividends or interest")]
-        [DisplayOrder(priority = 28)]
-        [PrintOrder(order = 19)]
+        [DisplayOrder(28)]
+        [PrintOrder(19)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
-        [SbaPrintColumnName(Name = "Box 8 amt")]
+        [SbaPrintColumnName("Box 8 amt")]
         [Required]
         decimal? Substitute_payments_ { get; set; }
 
         [ImportExportColumnName("9 Crop insurance proceeds")]
-        [DisplayOrder(priority = 29)]
-        [PrintOrder(order = 20)]
+        [DisplayOrder(29)]
+        [PrintOrder(20)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12. ")]
-        [SbaPrintColumnName(Name = "Box 9 amt")]
+        [SbaPrintColumnName("Box 9 amt")]
         [Required]
         decimal? Crop_insurance_proceeds_ { get; set; }
 
         [ImportExportColumnName("10 Gross proceeds paid to an attorney")]
-        [DisplayOrder(priority = 30)]
-        [PrintOrder(order = 21)]
+        [DisplayOrder(30)]
+        [PrintOrder(21)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12. ")]
-        [SbaPrintColumnName(Name = "Box 10 amt")]
+        [SbaPrintColumnName("Box 10 amt")]
         [Required]
         decimal? Gross_proceeds_paid_ { get; set; }
 
         [ImportExportColumnName("11 Fish purchased for resale")]
-        [DisplayOrder(priority = 31)]
-        [PrintOrder(order = 22)]
+        [DisplayOrder(31)]
+        [PrintOrder(22)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12. ")]
-        [SbaPrintColumnName(Name = "Box 11 amt")]
+        [SbaPrintColumnName("Box 11 amt")]
         [Required]
         decimal? Fish_purchased_resale_ { get; set; }
 
         [ImportExportColumnName("12 Section 409A deferrals")]
-        [DisplayOrder(priority = 32)]
-        [PrintOrder(order = 23)]
+        [DisplayOrder(32)]
+        [PrintOrder(23)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12. ")]
-        [SbaPrintColumnName(Name = "Box 12 amt")]
+        [SbaPrintColumnName("Box 12 amt")]
         [Required]
         decimal? Section_409A_deferrals_ { get; set; }
 
@@ -404,10 +402,10 @@ namespace DorbeVo.Forms2025
         /// after box 12.
         /// </summary>
         [ImportExportColumnName("13 FATCA filing requirement")]
-        [DisplayOrder(priority = 33)]
-        [PrintOrder(order = 11)]
+        [DisplayOrder(33)]
+        [PrintOrder(11)]
         [ImportExportExampleData("Enter TRUE to have FATCA filing requirement box checked. Enter FALSE to leave the box unchecked. Blank = FALSE.")]
-        [SbaPrintColumnName(Name = "Fatca")]
+        [SbaPrintColumnName("Fatca")]
         [Required]
         bool? FATCA_filing_requirement_ { get; set; }
 
@@ -416,18 +414,18 @@ namespace DorbeVo.Forms2025
         /// empty.
         /// </summary>
         [ImportExportColumnName("14 ")]
-        [DisplayOrder(priority = 34)]
-        [PrintOrder(order = 24)]
+        [DisplayOrder(34)]
+        [PrintOrder(24)]
         [ImportExportExampleData("")]
-        [SbaPrintColumnName(Name = "Box 14 amt")]
+        [SbaPrintColumnName("Box 14 amt")]
         [Required]
         decimal? Excess_golden_parachute_ { get; set; }
 
         [ImportExportColumnName("15 Nonqualified deferred compensation")]
-        [DisplayOrder(priority = 35)]
-        [PrintOrder(order = 25)]
+        [DisplayOrder(35)]
+        [PrintOrder(25)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
-        [SbaPrintColumnName(Name = "Box 15 amt")]
+        [SbaPrintColumnName("Box 15 amt")]
         [Required]
         decimal? Nonqualified_deferred_compensation_ { get; set; }
 
@@ -440,8 +438,8 @@ namespace DorbeVo.Forms2025
         /// is read as FALSE according to the example text.
         /// </summary>
         [ImportExportColumnName("File directly with state")]
-        [DisplayOrder(priority = 36)]
-        [PrintOrder(order = 28)]
+        [DisplayOrder(36)]
+        [PrintOrder(28)]
         [ImportExportExampleData("You may enter up to two states per 1099-MISC form. If we support the state, and you want us to file this entry directly with the state, enter TRUE. If not, enter FALSE or leave this field blank. States supported include:  AR, AZ, CO, CT, DC, DE, GA, IA, IL, KS, KY, LA, MA, MD, ME, MI, MN, MO, MS, MT, NC, ND, OK, OR, RI, SC, UT, VA, VT, WI.")]
         [Required]
         bool? State_filing_a_ { get; set; }
@@ -450,10 +448,10 @@ namespace DorbeVo.Forms2025
         /// The state amounts are not Required, so an unused state line can stay empty.
         /// </summary>
         [ImportExportColumnName("16 State tax withheld")]
-        [DisplayOrder(priority = 37)]
-        [PrintOrder(order = 26)]
+        [DisplayOrder(37)]
+        [PrintOrder(26)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12. ")]
-        [SbaPrintColumnName(Name = "Box 16 amt Line 1")]
+        [SbaPrintColumnName("Box 16 amt Line 1")]
         decimal? State_tax_withheld_A_ { get; set; }
 
         /// <summary>
@@ -461,30 +459,30 @@ namespace DorbeVo.Forms2025
         /// accepted. A three-letter entry fails with the message given.
         /// </summary>
         [ImportExportColumnName("17 State")]
-        [DisplayOrder(priority = 38)]
-        [PrintOrder(order = 30)]
+        [DisplayOrder(38)]
+        [PrintOrder(30)]
         [ImportExportExampleData("State Code must contain only 2 alpha characters. ")]
-        [SbaPrintColumnName(Name = "Box 17 state Line 1")]
+        [SbaPrintColumnName("Box 17 state Line 1")]
         [ForceUppercase]
-        [MaxLength(2, ErrorMessage ="State Code must contain only 2 alpha characters.")]
+        [MaxLength(2)]
         string StatePayers_state_a1_ { get; set; }
 
         /// <summary>
         /// Up to 20 characters, which may mix letters and digits.
         /// </summary>
         [ImportExportColumnName("17 Payer's state no.")]
-        [DisplayOrder(priority =39)]
-        [PrintOrder(order =31)]
+        [DisplayOrder(39)]
+        [PrintOrder(31)]
         [ImportExportExampleData("Maximum alpha-numeric characters allowed is 20. ")]
-        [SbaPrintColumnName(Name = "Box 17 ID number Line 1")]
-        [MaxLength(20, ErrorMessage ="State no. cannot have more than 20 characters.")]
+        [SbaPrintColumnName("Box 17 ID number Line 1")]
+        [MaxLength(20)]
         string StatePayers_state_no_A_ { get; set; }
 
         [ImportExportColumnName("18 State income")]
-        [DisplayOrder(priority = 40)]
-        [PrintOrder(order = 45)]
+        [DisplayOrder(40)]
+        [PrintOrder(45)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
-        [SbaPrintColumnName(Name = "Box 18 amt Line 1")]
+        [SbaPrintColumnName("Box 18 amt Line 1")]
         decimal? State_income_A_ { get; set; }
 
         /// <summary>
@@ -493,26 +491,26 @@ namespace DorbeVo.Forms2025
         /// them apart.
         /// </summary>
         [ImportExportColumnName("File directly with state")]
-        [DisplayOrder(priority = 41)]
-        [PrintOrder(order = 47)]
+        [DisplayOrder(41)]
+        [PrintOrder(47)]
         [ImportExportExampleData("You may enter up to two states per 1099-MISC form. If we support the state, and you want us to file this entry directly with the state, enter TRUE. If not, enter FALSE or leave this field blank. States supported include:  AR, AZ, CO, CT, DC, DE, GA, IA, IL, KS, KY, LA, MA, MD, ME, MI, MN, MO, MS, MT, NC, ND, OK, OR, RI, SC, UT, VA, VT, WI.")]
         [Required]
         bool? State_filing_b_ { get; set; }
 
         [ImportExportColumnName("16 State tax withheld")]
-        [DisplayOrder(priority = 42)]
-        [PrintOrder(order = 27)]
+        [DisplayOrder(42)]
+        [PrintOrder(27)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12. ")]
-        [SbaPrintColumnName(Name = "Box 16 amt Line 2")]
+        [SbaPrintColumnName("Box 16 amt Line 2")]
         decimal? State_tax_withheld_B_ { get; set; }
 
         [ImportExportColumnName("17 State")]
-        [DisplayOrder(priority = 43)]
-        [PrintOrder(order = 32)]
+        [DisplayOrder(43)]
+        [PrintOrder(32)]
         [ImportExportExampleData("State Code must contain only 2 alpha characters. ")]
-        [SbaPrintColumnName(Name = "Box 17 state Line 2")]
+        [SbaPrintColumnName("Box 17 state Line 2")]
         [ForceUppercase]
-        [MaxLength(2, ErrorMessage = "State Code must contain only 2 alpha characters.")]
+        [MaxLength(2)]
         string StatePayers_state_b1_ { get; set; }
 
         /// <summary>
@@ -520,29 +518,29 @@ namespace DorbeVo.Forms2025
         /// ('). Matching on the exact title text would treat these as different strings.
         /// </summary>
         [ImportExportColumnName("17 Payer’s state no.")]
-        [DisplayOrder(priority = 44)]
-        [PrintOrder(order = 33)]
+        [DisplayOrder(44)]
+        [PrintOrder(33)]
         [ImportExportExampleData("Maximum alpha-numeric characters allowed is 20. ")]
-        [SbaPrintColumnName(Name = "Box 17 ID number Line 2")]
-        [MaxLength(20, ErrorMessage = "State no. cannot have more than 20 characters.")]
+        [SbaPrintColumnName("Box 17 ID number Line 2")]
+        [MaxLength(20)]
         string StatePayers_state_no_B_ { get; set; }
 
         [ImportExportColumnName("18 State income")]
-        [DisplayOrder(priority = 45)]
-        [PrintOrder(order = 46)]
+        [DisplayOrder(45)]
+        [PrintOrder(46)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12. ")]
-        [SbaPrintColumnName(Name = "Box 18 amt line 2")]
+        [SbaPrintColumnName("Box 18 amt line 2")]
         decimal? State_income_B_ { get; set; }
 
         /// <summary>
         /// PrintOrder 10 places the account number among the recipient block on the printed form.
         /// </summary>
         [ImportExportColumnName("Account number (see instructions)")]
-        [DisplayOrder(priority = 46)]
-        [PrintOrder(order = 10)]
+        [DisplayOrder(46)]
+        [PrintOrder(10)]
         [ImportExportExampleData("Account Number can contain up to 20 alpha-numeric characters. ")]
-        [SbaPrintColumnName(Name = "Account number")]
-        [MaxLength(20, ErrorMessage = "Account Number cannot have more than 20 characters")]
+        [SbaPrintColumnName("Account number")]
+        [MaxLength(20)]
         string Account_number_ { get; set; }
 
         /// <summary>
@@ -550,20 +548,20 @@ namespace DorbeVo.Forms2025
         /// return.
         /// </summary>
         [ImportExportColumnName("2nd TIN not.")]
-        [DisplayOrder(priority = 47)]
-        [PrintOrder(order = 44)]
+        [DisplayOrder(47)]
+        [PrintOrder(44)]
         [ImportExportExampleData("This field must say FALSE if this is the first time you are sending this return.  It must say TRUE if this is a 2nd TIN notice.  Blank = FALSE.")]
-        [SbaPrintColumnName(Name = "2nd TIN notice")]
+        [SbaPrintColumnName("2nd TIN notice")]
         bool? _2nd_TIN_not_ { get; set; }
 
         /// <summary>
         /// Not Required. Blank is treated as FALSE, meaning the form is not a correction.
         /// </summary>
         [ImportExportColumnName("Corrected")]
-        [DisplayOrder(priority = 48)]
-        [PrintOrder(order = 43)]
+        [DisplayOrder(48)]
+        [PrintOrder(43)]
         [ImportExportExampleData("Enter True if this is a corrected form for a previously submitted 1099-MISC for this recipient.   Blank=FALSE")]
-        [SbaPrintColumnName(Name = "Corrected CB")]
+        [SbaPrintColumnName("Corrected CB")]
         bool? CORRECTED_ { get; set; }
 
 
@@ -573,11 +571,11 @@ namespace DorbeVo.Forms2025
         /// line must fit within 70 characters.
         /// </summary>
         [ImportExportColumnName("Payers City State Country Zip")]
-        [DisplayOrder(priority = 49)]
-        [PrintOrder(order = 50)]
+        [DisplayOrder(49)]
+        [PrintOrder(50)]
         [ImportExportExampleData("")]
         [Required]
-        [MaxLength(70, ErrorMessage ="Payer's city, state, country, and zip line cannot have more than 70 characters.")]
+        [MaxLength(70)]
         string PAYERS_city_state_country_zip_ { get; }
 
         /// <summary>
@@ -585,19 +583,19 @@ namespace DorbeVo.Forms2025
         /// combined city, state, country and ZIP.
         /// </summary>
         [ImportExportColumnName("Recipients City State Country Zip")]
-        [DisplayOrder(priority = 50)]
-        [PrintOrder(order = 51)]
+        [DisplayOrder(50)]
+        [PrintOrder(51)]
         [ImportExportExampleData("")]
         [Required]
-        [MaxLength(70, ErrorMessage = "Recipient's city, state, country, and zip line cannot have more than 70 characters.")]
+        [MaxLength(70)]
         string RECIPIENTS_city_state_country_zip_ { get; }
 
         /// <summary>
         /// The only flag with neither Required nor a print label, and its example text is empty.
         /// </summary>
         [ImportExportColumnName("Void")]
-        [DisplayOrder(priority = 51)]
-        [PrintOrder(order = 49)]
+        [DisplayOrder(51)]
+        [PrintOrder(49)]
         [ImportExportExampleData("")]
         bool? VOID_ { get; set; }
     }

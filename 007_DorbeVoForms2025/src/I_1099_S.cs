@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using FireFormCode;
 
 namespace DorbeVo.Forms2025
 {

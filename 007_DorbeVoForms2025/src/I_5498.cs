@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FireFormCode;
 
 namespace DorbeVo.Forms2025
 {

@@ -269,7 +269,7 @@ namespace LanviLor
                PdfContentByte cb = pdfStamper.GetOverContent(1);
                cb.SaveState();
 
-               psize.BackgroundColor = Color.WHITE;
+               psize.BackgroundColor = BaseColor.White;
 
                cb.Rectangle(psize);
                cb.RestoreState();
@@ -286,7 +286,7 @@ namespace LanviLor
             var dataMap = data.ToDictionary(q => q.Name, q => q);
 
             var fields = pdfStamper.AcroFields.Fields;
-            foreach (System.Collections.DictionaryEntry field in fields)
+            foreach (KeyValuePair<string, AcroFields.Item> field in fields)
             {
                string key = field.Key.ToString();
 
@@ -380,7 +380,8 @@ namespace LanviLor
          lock (_ApplyDataToPageLock)
          {
             Document document = new Document();
-            PdfCopy outputWriter = new PdfSmartCopy(document, new FileStream(pathToOutputPdf, FileMode.OpenOrCreate));
+            var outputStream = new FileStream(pathToOutputPdf, FileMode.OpenOrCreate);
+            PdfCopy outputWriter = new PdfSmartCopy(document, outputStream);
 
             document.Open();
 
@@ -397,6 +398,7 @@ namespace LanviLor
             Directory.Delete(_tempSubFolder, true);
 
             outputWriter.Close();
+            outputStream.Close(); // the writer leaves its stream open
          }
       }
 

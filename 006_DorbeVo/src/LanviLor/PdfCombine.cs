@@ -49,6 +49,7 @@ namespace LanviLor
 
             // Closing the writer finishes the PDF and the file, so it can be reopened below.
             outputWriter.Close(); // you can't read this without closing...
+            writeFileStream.Close(); // the writer leaves its stream open
 
             // The caller must dispose this stream; the temp file exists only until then.
             return new FileStream(fileName, FileMode.Open, FileAccess.ReadWrite, FileShare.None, 0x1000, FileOptions.DeleteOnClose); // deleted when the stream is closed
