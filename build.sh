@@ -4,7 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
-dotnet build DorbeVo.sln -nologo -v quiet -clp:ErrorsOnly
+dotnet build DorbeVo.sln -nologo -v quiet "-clp:NoSummary;ErrorsOnly"
 
 case "${1:-}" in
   test)

@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using DorbeVo;
+using DorbeVo.Forms2025;
+
+namespace Example
+{
+    /// <summary>
+    /// Uses the library as a caller would: the catalogue, two records, their validation and their
+    /// batches.
+    /// </summary>
+    public static class Program
+    {
+        public static void Main()
+        {
+            const short year = 2025;
+            Console.WriteLine("Form years: " + string.Join(", ", FireFormTypes.GetFormYears()));
+            foreach (var formType in FireFormTypes.GetFormTypes(year))
+            {
+                Console.WriteLine("  " + formType + ": " + string.Join(", ", FireFormTypes.GetPrintTypes(year, formType)));
+            }
+
+            var pension = (I_1099_R)FireFormTypes.GetNewFromFormType(year, "1099-R");
+            pension.Id = 1;
+            pension.PAYERS_TIN_ = "12-3456789";
+            pension.PAYERS_name_1_ = "ACME PENSION PLAN";
+            pension.PAYERS_street_address_1_ = "1 Main St";
+            pension.PAYERS_city_ = "Springfield";
+            pension.PAYERS_state_ = "il";
+            pension.PAYERS_country_ = "US";
+            pension.PAYERS_postal_code_ = "62701";
+            pension.RECIPIENTS_TIN_ = "123-45-6789";
+            pension.RECIPIENTS_first_name_ = "Ann";
+            pension.RECIPIENTS_last_name_ = "Lee";
+            pension.RECIPIENTS_street_address_1_ = "2 Oak Ave";
+            pension.RECIPIENTS_city_ = "Peoria";
+            pension.RECIPIENTS_state_ = "IL";
+            pension.RECIPIENTS_country_ = "US";
+            pension.RECIPIENTS_ZIP_ = "61602";
+            pension.Account_number_ = "R-100";
+            pension.Gross_distribution_ = 12500.00m;
+            pension.Taxable_amount_ = 12500.00m;
+            pension.Taxable_amount_notDetermined_ = false;
+            pension.Distribution_codes1_ = "7";
+            pension.StatePayers_state_a1_ = "IL";
+
+            var contractor = (I_1099_NEC)FireFormTypes.GetNewFromFormType(year, "1099-NEC");
+            contractor.Id = 2;
+            contractor.PAYERS_name_1_ = "ACME/WIDGETS";
+            contractor.PAYERS_state_ = "XX";
+
+            var records = new List<object> { pension, contractor };
+            foreach (var result in records.Validate())
+            {
+                Console.WriteLine("Record " + result.Id + (result.IsValid ? ": valid" : ": " + result.Message));
+            }
+
+            foreach (var batch in SplitItemsByFormtype.Split(year, records))
+            {
+                Console.WriteLine("Batch " + batch.Formtype + " (display order " + batch.DisplayOrder + ", " + batch.FormYear + "): " + batch.Items.Count + " record(s)");
+            }
+        }
+    }
+}
