@@ -7,7 +7,8 @@ namespace Example
 {
     /// <summary>
     /// Uses the library as a caller would: the catalogue, two records, their validation and their
-    /// batches.
+    /// batches; given DORBEVO_SQL_CONNECTION (a database that holds sql/Schema2025.sql), it stores
+    /// the records and reads them back by Id.
     /// </summary>
     public static class Program
     {
@@ -58,6 +59,21 @@ namespace Example
             foreach (var batch in SplitItemsByFormtype.Split(year, records))
             {
                 Console.WriteLine("Batch " + batch.Formtype + " (display order " + batch.DisplayOrder + ", " + batch.FormYear + "): " + batch.Items.Count + " record(s)");
+            }
+
+            var connectionString = Environment.GetEnvironmentVariable("DORBEVO_SQL_CONNECTION");
+            if (connectionString != null)
+            {
+                var operations = new DatabaseOperations(year, DatabaseConnections.AddNewConnection("forms", connectionString));
+                var stored = operations.Insert(records);
+                Console.WriteLine(stored.Success ? "Stored as Ids " + pension.Id + ", " + contractor.Id : "Not stored: " + stored.Error.Message);
+                var pensionCopy = (I_1099_R)FireFormTypes.GetNewFromFormType(year, "1099-R");
+                var contractorCopy = (I_1099_NEC)FireFormTypes.GetNewFromFormType(year, "1099-NEC");
+                pensionCopy.Id = pension.Id;
+                contractorCopy.Id = contractor.Id;
+                operations.Select(new List<object> { pensionCopy, contractorCopy });
+                Console.WriteLine("Read back " + pensionCopy.Id + ": " + pensionCopy.PAYERS_name_1_ + ", " + pensionCopy.RECIPIENTS_city_state_country_zip_ + ", gross " + pensionCopy.Gross_distribution_);
+                Console.WriteLine("Read back " + contractorCopy.Id + ": " + contractorCopy.PAYERS_name_1_ + ", state " + contractorCopy.PAYERS_state_);
             }
         }
     }

@@ -504,8 +504,13 @@ def main():
     parser = argparse.ArgumentParser(description=__doc__.split('\n\n')[0])
     parser.add_argument('--port', type=int, required=True, help='TCP port on 127.0.0.1 (0: any free port)')
     parser.add_argument('--database', required=True, help='SQLite database file (created if missing)')
+    parser.add_argument('--script', help='T-SQL file (e.g. the schema) to run first, as sqlcmd -i would')
     args = parser.parse_args()
-    sqlite3.connect(args.database).execute('PRAGMA journal_mode=WAL').fetchall()
+    db = sqlite3.connect(args.database)
+    db.execute('PRAGMA journal_mode=WAL').fetchall()
+    for statement in split_statements(open(args.script).read()) if args.script else []:
+        db.execute(translate(statement))
+    db.commit()
     server = socket.create_server(('127.0.0.1', args.port))
     print(f'SQL Server stand-in listening on 127.0.0.1:{server.getsockname()[1]}, database {args.database}', flush=True)
     spid = 51

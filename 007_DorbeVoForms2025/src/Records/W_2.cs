@@ -4,6 +4,7 @@ using System.Collections.Generic;
 namespace DorbeVo.Forms2025
 {
     [DataObject]
+    [DataOperationClass(typeof(W_2_DatabaseOperations))]
     [FormYear(2025)]
     [FormType("W-2")]
     public class W_2 : FormRecord, IW_2

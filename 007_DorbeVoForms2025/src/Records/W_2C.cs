@@ -4,6 +4,7 @@ using System.Collections.Generic;
 namespace DorbeVo.Forms2025
 {
     [DataObject]
+    [DataOperationClass(typeof(W_2C_DatabaseOperations))]
     [FormYear(2025)]
     [FormType("W-2C")]
     public class W_2C : FormRecord, IW_2C

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 namespace DorbeVo.Forms2025
 {
     [DataObject]
+    [DataOperationClass(typeof(_1042_S_DatabaseOperations))]
     [FormYear(2025)]
     [FormType("1042-S")]
     public class _1042_S : FormRecord, I_1042_S

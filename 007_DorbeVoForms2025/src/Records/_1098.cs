@@ -4,6 +4,7 @@ using System.Collections.Generic;
 namespace DorbeVo.Forms2025
 {
     [DataObject]
+    [DataOperationClass(typeof(_1098_DatabaseOperations))]
     [FormYear(2025)]
     [FormType("1098")]
     public class _1098 : FormRecord, I_1098

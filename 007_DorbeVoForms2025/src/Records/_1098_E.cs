@@ -4,6 +4,7 @@ using System.Collections.Generic;
 namespace DorbeVo.Forms2025
 {
     [DataObject]
+    [DataOperationClass(typeof(_1098_E_DatabaseOperations))]
     [FormYear(2025)]
     [FormType("1098-E")]
     public class _1098_E : FormRecord, I_1098_E

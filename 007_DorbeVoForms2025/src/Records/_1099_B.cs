@@ -4,6 +4,7 @@ using System.Collections.Generic;
 namespace DorbeVo.Forms2025
 {
     [DataObject]
+    [DataOperationClass(typeof(_1099_B_DatabaseOperations))]
     [FormYear(2025)]
     [FormType("1099-B")]
     public class _1099_B : FormRecord, I_1099_B

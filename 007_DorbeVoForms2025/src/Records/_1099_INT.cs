@@ -4,6 +4,7 @@ using System.Collections.Generic;
 namespace DorbeVo.Forms2025
 {
     [DataObject]
+    [DataOperationClass(typeof(_1099_INT_DatabaseOperations))]
     [FormYear(2025)]
     [FormType("1099-INT")]
     public class _1099_INT : FormRecord, I_1099_INT

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 namespace DorbeVo.Forms2025
 {
     [DataObject]
+    [DataOperationClass(typeof(_1099_MISC_DatabaseOperations))]
     [FormYear(2025)]
     [FormType("1099-MISC")]
     public class _1099_MISC : FormRecord, I_1099_MISC

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 namespace DorbeVo.Forms2025
 {
     [DataObject]
+    [DataOperationClass(typeof(_1099_NEC_DatabaseOperations))]
     [FormYear(2025)]
     [FormType("1099-NEC")]
     public class _1099_NEC : FormRecord, I_1099_NEC

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 namespace DorbeVo.Forms2025
 {
     [DataObject]
+    [DataOperationClass(typeof(_1099_R_DatabaseOperations))]
     [FormYear(2025)]
     [FormType("1099-R")]
     public class _1099_R : FormRecord, I_1099_R

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 namespace DorbeVo.Forms2025
 {
     [DataObject]
+    [DataOperationClass(typeof(_5498_DatabaseOperations))]
     [FormYear(2025)]
     [FormType("5498")]
     public class _5498 : FormRecord, I_5498
