@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using iText.Kernel.Geom;
 using System.Reflection;
 using System.Linq;
-using iText.Pdfocr.Tesseract4.Exceptions;
 using System.Reflection.Emit;
-using WelmeTixData;
-using WelmeTixData.Forms2025;
 using DorbeVo;
 using DorbeVo.Forms2025;
 
@@ -66,11 +62,11 @@ namespace LanviLor.Forms2025
             }
 
             //Move list of fields to print form objcet and set page by page
-            var printingData = FillFormsData(FormsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.Original), parameters.DefaultData);
+            var printingData = FillFormsData(FormsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage), parameters.DefaultData);
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             Stream source = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            Generate generator = new Generate(source, parameters.IsDraft, (parameters.PrintType == PrintParameters.PrintTypeEnum.Form));
+            Generate generator = new Generate(source, parameters.IsDraft, (parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm));
 
             foreach(List<FieldData> fieldData in printingData)
                 generator.ApplyDataToPage(fieldData);
@@ -104,11 +100,11 @@ namespace LanviLor.Forms2025
             }
 
             //Move list of fields to print form objcet and set page by page
-            var printingData = FillFormsData(FormsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.Original), parameters.DefaultData);
+            var printingData = FillFormsData(FormsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage), parameters.DefaultData);
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             Stream source = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            Generate generator = new Generate(source, parameters.IsDraft, (parameters.PrintType == PrintParameters.PrintTypeEnum.Form));
+            Generate generator = new Generate(source, parameters.IsDraft, (parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm));
 
             foreach(List<FieldData> fieldData in printingData)
                 generator.ApplyDataToPage(fieldData);
@@ -132,9 +128,8 @@ namespace LanviLor.Forms2025
         {
             var res = new List<List<FieldData>>();
 
-            // Original copies: one page per recipient. With a single slot, the only difference
-            // from the other branch is that all default fields are added, not just those ending in
-            // "1".
+            // One recipient per page. With a single slot, this gives the same result as the other
+            // branch: only default fields ending in "1" are added.
             if(sameRecipientPerPage)
             {
                 foreach(var recepientFormData in data)
@@ -157,7 +152,7 @@ namespace LanviLor.Forms2025
                         }
 
                         if(defaultData.Count > 0)
-                            recepinetPageData.AddRange(defaultData);
+                            recepinetPageData.AddRange(defaultData.Where(q => q.Name.EndsWith(i.ToString())));
                     }
                     res.Add(recepinetPageData);
                 }

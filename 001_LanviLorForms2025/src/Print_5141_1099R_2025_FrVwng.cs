@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using iText.Kernel.Geom;
 using System.Reflection;
 using System.Linq;
-using iText.Pdfocr.Tesseract4.Exceptions;
 using System.Reflection.Emit;
-using WelmeTixData;
-using WelmeTixData.Forms2025;
 using DorbeVo;
 using DorbeVo.Forms2025;
 
@@ -66,11 +62,11 @@ namespace LanviLor.Forms2025
             }
 
             //Move list of fields to print form objcet and set page by page
-            var printingData = FillFormsData(FormsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.Original), parameters.DefaultData);
+            var printingData = FillFormsData(FormsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage), parameters.DefaultData);
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             Stream source = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            Generate generator = new Generate(source, parameters.IsDraft, (parameters.PrintType == PrintParameters.PrintTypeEnum.Form));
+            Generate generator = new Generate(source, parameters.IsDraft, (parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm));
 
             foreach(List<FieldData> fieldData in printingData)
                 generator.ApplyDataToPage(fieldData);
@@ -103,11 +99,11 @@ namespace LanviLor.Forms2025
             }
 
             //Move list of fields to print form objcet and set page by page
-            var printingData = FillFormsData(FormsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.Original), parameters.DefaultData);
+            var printingData = FillFormsData(FormsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage), parameters.DefaultData);
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             Stream source = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            Generate generator = new Generate(source, parameters.IsDraft, (parameters.PrintType == PrintParameters.PrintTypeEnum.Form));
+            Generate generator = new Generate(source, parameters.IsDraft, (parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm));
 
             foreach(List<FieldData> fieldData in printingData)
                 generator.ApplyDataToPage(fieldData);
@@ -131,8 +127,8 @@ namespace LanviLor.Forms2025
         {
             var res = new List<List<FieldData>>();
 
-            // Original copies: each recipient gets one page. With a single slot, this differs from
-            // the other branch only in adding every default field, not just those ending in "1".
+            // One recipient per page: each recipient gets one page. With a single slot, this gives
+            // the same pages as the other branch, defaults ending in "1" included.
             if(sameRecipientPerPage)
             {
                 foreach(var recepientFormData in data)
@@ -155,7 +151,7 @@ namespace LanviLor.Forms2025
                         }
 
                         if(defaultData.Count > 0)
-                            recepinetPageData.AddRange(defaultData);
+                            recepinetPageData.AddRange(defaultData.Where(q => q.Name.EndsWith(i.ToString())));
                     }
                     res.Add(recepinetPageData);
                 }

@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using iText.Kernel.Geom;
 using System.Reflection;
 using System.Linq;
-using iText.Pdfocr.Tesseract4.Exceptions;
 using System.Reflection.Emit;
-using WelmeTixData;
-using WelmeTixData.Forms2025;
 using DorbeVo;
 using DorbeVo.Forms2025;
 
@@ -66,11 +62,11 @@ namespace LanviLor.Forms2025
             }
 
             //Move list of fields to print form objcet and set page by page
-            var printingData = FillFormsData(FormsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.Original), parameters.DefaultData);
+            var printingData = FillFormsData(FormsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage), parameters.DefaultData);
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             Stream source = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            Generate generator = new Generate(source, parameters.IsDraft, (parameters.PrintType == PrintParameters.PrintTypeEnum.Form));
+            Generate generator = new Generate(source, parameters.IsDraft, (parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm));
 
             foreach(List<FieldData> fieldData in printingData)
                 generator.ApplyDataToPage(fieldData);
@@ -104,11 +100,11 @@ namespace LanviLor.Forms2025
             }
 
             //Move list of fields to print form objcet and set page by page
-            var printingData = FillFormsData(FormsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.Original), parameters.DefaultData);
+            var printingData = FillFormsData(FormsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage), parameters.DefaultData);
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             Stream source = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            Generate generator = new Generate(source, parameters.IsDraft, (parameters.PrintType == PrintParameters.PrintTypeEnum.Form));
+            Generate generator = new Generate(source, parameters.IsDraft, (parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm));
 
             foreach(List<FieldData> fieldData in printingData)
                 generator.ApplyDataToPage(fieldData);
@@ -132,8 +128,8 @@ namespace LanviLor.Forms2025
         {
             var res = new List<List<FieldData>>();
 
-            // Original copies give each recipient a page of its own, with that recipient's form
-            // repeated in every slot.
+            // One recipient per page gives each recipient a page of its own, with that recipient's
+            // form repeated in every slot.
             if(sameRecipientPerPage)
             {
                 foreach(var recepientFormData in data)
@@ -157,10 +153,10 @@ namespace LanviLor.Forms2025
                             recepinetPageData.Add(newFormData);
                         }
 
-                        // All default fields are added once per slot, so on a two-form page each
-                        // default appears twice.
+                        // Only defaults whose name ends with this slot's number go with it, so
+                        // each default appears once on the page.
                         if(defaultData.Count > 0)
-                            recepinetPageData.AddRange(defaultData);
+                            recepinetPageData.AddRange(defaultData.Where(q => q.Name.EndsWith(i.ToString())));
                     }
                     res.Add(recepinetPageData);
                 }

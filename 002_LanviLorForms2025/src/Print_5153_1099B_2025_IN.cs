@@ -3,10 +3,8 @@ using System.Linq;
 using System.IO;
 using System;
 using System.Reflection;
-using WelmeTixGenerateFields;
 using DorbeVo;
 using DorbeVo.Forms2025;
-using WelmeTixData.Forms2025;
 
 namespace LanviLor.Forms2025
 {
@@ -54,11 +52,11 @@ namespace LanviLor.Forms2025
                 inputData.Add(data);
             }
             // Main form
-            var filledData = FillFormsData(inputData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.CopyForRecipient ? true : false, parameters.DefaultData);
+            var filledData = FillFormsData(inputData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage ? true : false, parameters.DefaultData);
             
             Assembly assembley = Assembly.GetExecutingAssembly();
             Stream stream = assembley.GetManifestResourceStream(RESOURCE_NAME);
-            Generate fieldGenerator = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrintInPDF);
+            Generate fieldGenerator = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
             foreach (var pageData in filledData)
             {
                 fieldGenerator.ApplyDataToPage(pageData);
@@ -94,11 +92,11 @@ namespace LanviLor.Forms2025
                 inputData.Add(data);
             }
             // Main form
-            var filledData = FillFormsData(inputData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.CopyForRecipient ? true : false, parameters.DefaultData);        
+            var filledData = FillFormsData(inputData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage ? true : false, parameters.DefaultData);        
 
             Assembly assembley = Assembly.GetExecutingAssembly();
             Stream stream = assembley.GetManifestResourceStream(RESOURCE_NAME);
-            Generate fieldGenerator = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrintInPDF);
+            Generate fieldGenerator = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
             foreach (var pageData in filledData)
             {
                 fieldGenerator.ApplyDataToPage(pageData);
@@ -117,9 +115,9 @@ namespace LanviLor.Forms2025
         private List<List<FieldData>> FillFormsData(List<List<FieldData>> data, int numberOfFormsPerPage, bool sameRecipientPerPage, List<FieldData> defaultData)
         {
             List<List<FieldData>> totalData = new List<List<FieldData>>();
-            // Recipient copy: every slot on a record's page repeats that record. With one slot per
-            // page both branches give one page per record, but this one adds every default field
-            // unfiltered.
+            // One recipient per page: every slot on a record's page repeats that record. With one
+            // slot per page both branches give one page per record, each with the defaults ending
+            // in "1".
             if (sameRecipientPerPage == true) 
             {
                 foreach (var pageData in data)
@@ -137,7 +135,7 @@ namespace LanviLor.Forms2025
                         }
                         if (defaultData.Count > 0)
                         {
-                            outDataList.AddRange(defaultData);
+                            outDataList.AddRange(defaultData.Where(q => q.Name.EndsWith(i.ToString())));
                         }
                     }
                     totalData.Add(outDataList);

@@ -6,8 +6,6 @@ using System.Reflection;
 using System.Drawing.Printing;
 using DorbeVo.Forms2025;
 using DorbeVo;
-using WelmeTixData;
-using WelmeTixData.Forms2025;
 
 namespace LanviLor.Forms2025
 {
@@ -49,11 +47,11 @@ namespace LanviLor.Forms2025
 				allFieldDatas.Add(fieldDatas);
 			}
 
-			List<List<FieldData>> printData = FillFormsData(allFieldDatas, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.PrintForms, parameters.DefaultData);
+			List<List<FieldData>> printData = FillFormsData(allFieldDatas, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
 			var asm = Assembly.GetExecutingAssembly();
 			Stream fileStream = asm.GetManifestResourceStream(RESOURCE_NAME);
-			Generate doc = new Generate(fileStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.IRSPrint);
+			Generate doc = new Generate(fileStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
 			foreach (List<FieldData> pageData in printData)
 			{
 				doc.ApplyDataToPage(pageData);
@@ -82,11 +80,11 @@ namespace LanviLor.Forms2025
 				allFieldDatas.Add(fieldDatas);
 			}
 
-			List<List<FieldData>> printData = FillFormsData(allFieldDatas, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.PrintForms, parameters.DefaultData);
+			List<List<FieldData>> printData = FillFormsData(allFieldDatas, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 			//Render the PDF document
 			var asm = Assembly.GetExecutingAssembly();
 			Stream fileStream = asm.GetManifestResourceStream(RESOURCE_NAME);
-			Generate doc = new Generate(fileStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.IRSPrint);
+			Generate doc = new Generate(fileStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
 			foreach (List<FieldData> pageData in printData)
 			{
 				doc.ApplyDataToPage(pageData);
@@ -119,9 +117,9 @@ namespace LanviLor.Forms2025
 							if (tmp.Name.Contains("#")) tmp.Name += i.ToString();
 							page.Add(tmp);
 						}
-						// The whole default list is appended once per slot, so a page carries it
-						// numberOfFormsPerPage times.
-						if (defaultData.Count > 0) page.AddRange(defaultData);
+						// Only defaults whose name ends with this slot number are appended, so a
+						// page carries each default once.
+						if (defaultData.Count > 0) page.AddRange(defaultData.Where(q => q.Name.EndsWith(i.ToString())));
 					}
 					retVal.Add(page);
 				}

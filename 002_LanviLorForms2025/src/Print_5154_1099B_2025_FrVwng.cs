@@ -6,8 +6,6 @@ using System.Reflection;
 using System.Drawing.Printing;
 using DorbeVo.Forms2025;
 using DorbeVo;
-using WelmeTixData;
-using WelmeTixData.Forms2025;
 
 namespace LanviLor.Forms2025
 {
@@ -52,11 +50,11 @@ namespace LanviLor.Forms2025
 				allFieldDatas.Add(fieldDatas);
 			}
 
-			List<List<FieldData>> printData = FillFormsData(allFieldDatas, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.PrintForms, parameters.DefaultData);
+			List<List<FieldData>> printData = FillFormsData(allFieldDatas, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
 			var asm = Assembly.GetExecutingAssembly();
 			Stream fileStream = asm.GetManifestResourceStream(RESOURCE_NAME);
-			Generate doc = new Generate(fileStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.IRSPrint);
+			Generate doc = new Generate(fileStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
 			foreach (List<FieldData> pageData in printData)
 			{
 				doc.ApplyDataToPage(pageData);
@@ -85,11 +83,11 @@ namespace LanviLor.Forms2025
 				allFieldDatas.Add(fieldDatas);
 			}
 
-			List<List<FieldData>> printData = FillFormsData(allFieldDatas, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.PrintForms, parameters.DefaultData);
+			List<List<FieldData>> printData = FillFormsData(allFieldDatas, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 			//Render the PDF document
 			var asm = Assembly.GetExecutingAssembly();
 			Stream fileStream = asm.GetManifestResourceStream(RESOURCE_NAME);
-			Generate doc = new Generate(fileStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.IRSPrint);
+			Generate doc = new Generate(fileStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
 			foreach (List<FieldData> pageData in printData)
 			{
 				doc.ApplyDataToPage(pageData);
@@ -107,8 +105,8 @@ namespace LanviLor.Forms2025
 		private List<List<FieldData>> FillFormsData(List<List<FieldData>> data, int numberOfFormsPerPage, bool sameRecipientPerPage, List<FieldData> defaultData)
 		{
 			List<List<FieldData>> retVal = new List<List<FieldData>>();
-			// With a single slot this yields one page per form, like the sequential path. The two
-			// differ only in that this one adds all defaults instead of only those ending in "1".
+			// With a single slot this yields one page per form, like the sequential path, and
+			// adds the same defaults, those ending in "1".
 			if (sameRecipientPerPage)
 			{
 				foreach (List<FieldData> form in data)
@@ -122,8 +120,8 @@ namespace LanviLor.Forms2025
 							if (tmp.Name.Contains("#")) tmp.Name += i.ToString();
 							page.Add(tmp);
 						}
-						// The whole default list is added, not filtered by slot.
-						if (defaultData.Count > 0) page.AddRange(defaultData);
+						// Only defaults ending with the slot number are added.
+						if (defaultData.Count > 0) page.AddRange(defaultData.Where(q => q.Name.EndsWith(i.ToString())));
 					}
 					retVal.Add(page);
 				}

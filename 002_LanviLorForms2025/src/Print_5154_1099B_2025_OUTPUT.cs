@@ -3,10 +3,8 @@ using System.Linq;
 using System.IO;
 using System;
 using System.Reflection;
-using WelmeTixGenerateFields;
 using DorbeVo;
 using DorbeVo.Forms2025;
-using WelmeTixData.Forms2025;
 
 namespace LanviLor.Forms2025
 {
@@ -54,11 +52,11 @@ namespace LanviLor.Forms2025
                 inputData.Add(data);
             }
             // Main form
-            var filledData = FillFormsData(inputData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.CopyForRecipient ? true : false, parameters.DefaultData);
+            var filledData = FillFormsData(inputData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage ? true : false, parameters.DefaultData);
             
             Assembly assembley = Assembly.GetExecutingAssembly();
             Stream stream = assembley.GetManifestResourceStream(RESOURCE_NAME);
-            Generate fieldGenerator = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrintInPDF);
+            Generate fieldGenerator = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
             foreach (var pageData in filledData)
             {
                 fieldGenerator.ApplyDataToPage(pageData);
@@ -94,11 +92,11 @@ namespace LanviLor.Forms2025
                 inputData.Add(data);
             }
             // Main form
-            var filledData = FillFormsData(inputData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.CopyForRecipient ? true : false, parameters.DefaultData);        
+            var filledData = FillFormsData(inputData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage ? true : false, parameters.DefaultData);        
 
             Assembly assembley = Assembly.GetExecutingAssembly();
             Stream stream = assembley.GetManifestResourceStream(RESOURCE_NAME);
-            Generate fieldGenerator = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrintInPDF);
+            Generate fieldGenerator = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
             foreach (var pageData in filledData)
             {
                 fieldGenerator.ApplyDataToPage(pageData);
@@ -117,8 +115,8 @@ namespace LanviLor.Forms2025
         private List<List<FieldData>> FillFormsData(List<List<FieldData>> data, int numberOfFormsPerPage, bool sameRecipientPerPage, List<FieldData> defaultData)
         {
             List<List<FieldData>> totalData = new List<List<FieldData>>();
-            // Recipient copy: each record gets its own page with its data repeated in both slots,
-            // so 3 records give 3 pages.
+            // One recipient per page: each record gets its own page with its data repeated in both
+            // slots, so 3 records give 3 pages.
             if (sameRecipientPerPage == true) 
             {
                 foreach (var pageData in data)
@@ -135,11 +133,11 @@ namespace LanviLor.Forms2025
                                 outData.Name = outData.Name + i;
                             outDataList.Add(outData);
                         }
-                        // The full default list is added once per slot, so with two slots it
-                        // appears twice on the page.
+                        // Only default fields whose names end with this slot number are added,
+                        // so each default appears once on the page.
                         if (defaultData.Count > 0)
                         {
-                            outDataList.AddRange(defaultData);
+                            outDataList.AddRange(defaultData.Where(q => q.Name.EndsWith(i.ToString())));
                         }
                     }
                     totalData.Add(outDataList);

@@ -6,8 +6,6 @@ using System.Reflection;
 using System.Drawing.Printing;
 using DorbeVo.Forms2025;
 using DorbeVo;
-using WelmeTixData;
-using WelmeTixData.Forms2025;
 
 namespace LanviLor.Forms2025
 {
@@ -49,11 +47,11 @@ namespace LanviLor.Forms2025
 				allFieldDatas.Add(fieldDatas);
 			}
 
-			List<List<FieldData>> printData = FillFormsData(allFieldDatas, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.PrintForms, parameters.DefaultData);
+			List<List<FieldData>> printData = FillFormsData(allFieldDatas, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
 			var asm = Assembly.GetExecutingAssembly();
 			Stream fileStream = asm.GetManifestResourceStream(RESOURCE_NAME);
-			Generate doc = new Generate(fileStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.IRSPrint);
+			Generate doc = new Generate(fileStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
 			foreach (List<FieldData> pageData in printData)
 			{
 				doc.ApplyDataToPage(pageData);
@@ -82,11 +80,11 @@ namespace LanviLor.Forms2025
 				allFieldDatas.Add(fieldDatas);
 			}
 
-			List<List<FieldData>> printData = FillFormsData(allFieldDatas, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.PrintForms, parameters.DefaultData);
+			List<List<FieldData>> printData = FillFormsData(allFieldDatas, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 			//Render the PDF document
 			var asm = Assembly.GetExecutingAssembly();
 			Stream fileStream = asm.GetManifestResourceStream(RESOURCE_NAME);
-			Generate doc = new Generate(fileStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.IRSPrint);
+			Generate doc = new Generate(fileStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
 			foreach (List<FieldData> pageData in printData)
 			{
 				doc.ApplyDataToPage(pageData);
@@ -104,7 +102,7 @@ namespace LanviLor.Forms2025
 		private List<List<FieldData>> FillFormsData(List<List<FieldData>> data, int numberOfFormsPerPage, bool sameRecipientPerPage, List<FieldData> defaultData)
 		{
 			List<List<FieldData>> retVal = new List<List<FieldData>>();
-			// Same recipient per page: each form is copied into every slot, e.g. "Box#" becomes
+			// One recipient per page: each form is copied into every slot, e.g. "Box#" becomes
 			// "Box#1" and "Box#2".
 			if (sameRecipientPerPage)
 			{
@@ -119,9 +117,9 @@ namespace LanviLor.Forms2025
 							if (tmp.Name.Contains("#")) tmp.Name += i.ToString();
 							page.Add(tmp);
 						}
-						// The full default list is added once per slot, so each page holds it
-						// numberOfFormsPerPage times.
-						if (defaultData.Count > 0) page.AddRange(defaultData);
+						// Only defaults ending with this slot number are added, so each page
+						// holds each default once.
+						if (defaultData.Count > 0) page.AddRange(defaultData.Where(q => q.Name.EndsWith(i.ToString())));
 					}
 					retVal.Add(page);
 				}

@@ -1,4 +1,3 @@
-using FireFormData.Forms2025;
 using DorbeVo;
 using DorbeVo.Forms2025;
 using System;
@@ -57,16 +56,16 @@ namespace LanviLor.Forms2025
                 _1099BFormData.Add(data);
             }
 
-            // Yields one field list per page. Recipient copies put each record on its own page;
-            // other kinds pack records into page slots.
-            var dataList = FillFormsData(_1099BFormData, 1, parameters.FormKind == PrintParameters.FormKindEnum.Recipient, parameters.DefaultData);
+            // Yields one field list per page. One recipient per page puts each record on its own
+            // page; the other kind packs records into page slots.
+            var dataList = FillFormsData(_1099BFormData, 1, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             // GetManifestResourceStream returns null when no resource has this name.
             System.IO.Stream stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
 
-            // The last argument is true only for on-screen output.
-            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.OnScreen);
+            // The last argument is true only for pre-printed stock.
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
             foreach (var data in dataList)
             {
                 generate.ApplyDataToPage(data);
@@ -106,12 +105,12 @@ namespace LanviLor.Forms2025
                 _1099BFormData.Add(data);
             }
 
-            var dataList = FillFormsData(_1099BFormData, 1, parameters.FormKind == PrintParameters.FormKindEnum.Recipient, parameters.DefaultData);
+            var dataList = FillFormsData(_1099BFormData, 1, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             System.IO.Stream stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
 
-            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.OnScreen);
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
             foreach (var data in dataList)
             {
                 generate.ApplyDataToPage(data);
@@ -149,7 +148,7 @@ namespace LanviLor.Forms2025
                         }
                         if (defaultData.Count > 0)
                         {
-                            dataList.AddRange(defaultData);
+                            dataList.AddRange(defaultData.Where(q => q.Name.EndsWith(copyCount.ToString())));
                         }
                     }
                     fieldDataList.Add(dataList);

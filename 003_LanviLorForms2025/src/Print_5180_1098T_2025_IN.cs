@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using WelmeTixData.Forms2025;
 using DorbeVo;
 using DorbeVo.Forms2025;
 
@@ -60,13 +59,13 @@ namespace LanviLor.Forms2025
                 data.Add(formData);
             }
 
-            // FormKind Multiple repeats each recipient in every slot of its own page. Any other
-            // kind fills the slots with consecutive recipients.
-            var calculatedData = FillFormsData(data, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.Multiple, parameters.DefaultData);
+            // FormKind OneRecipientPerPage repeats each recipient in every slot of its own page.
+            // The other kind fills the slots with consecutive recipients.
+            var calculatedData = FillFormsData(data, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             var assembly = Assembly.GetExecutingAssembly();
             var stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.FrontAndBack);
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
             foreach (var datum in calculatedData)
                 generate.ApplyDataToPage(datum);
             // The PDF is saved to a temp file, read into memory, and then the file is deleted.
@@ -94,11 +93,11 @@ namespace LanviLor.Forms2025
                 data.Add(formData);
             }
 
-            var calculatedData = FillFormsData(data, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.Multiple, parameters.DefaultData);
+            var calculatedData = FillFormsData(data, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             var assembly = Assembly.GetExecutingAssembly();
             var stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.FrontAndBack);
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
 
             foreach (var datum in calculatedData)
             {
@@ -133,11 +132,11 @@ namespace LanviLor.Forms2025
                                 copy.Name += s;
                             list.Add(copy);
                         }
-                        // In this branch all default fields are added for every slot, unsuffixed
-                        // and not cloned.
+                        // Each slot takes the defaults ending in its slot number, unsuffixed and
+                        // not cloned.
                         if (defaultData.Count > 0)
                         {
-                            list.AddRange(defaultData);
+                            list.AddRange(defaultData.Where(q => q.Name.EndsWith(s.ToString())));
                         }
                     }
                     result.Add(list);

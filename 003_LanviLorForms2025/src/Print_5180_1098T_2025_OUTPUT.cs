@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using WelmeTixData.Forms2025;
 using DorbeVo;
 using DorbeVo.Forms2025;
 
@@ -56,13 +55,13 @@ namespace LanviLor.Forms2025
                 data.Add(formData);
             }
 
-            // FormKind Multiple gives each recipient one page holding three copies. Otherwise
-            // recipients fill slots 1 to 3 in turn.
-            var calculatedData = FillFormsData(data, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.Multiple, parameters.DefaultData);
+            // FormKind OneRecipientPerPage gives each recipient one page holding three copies.
+            // Otherwise recipients fill slots 1 to 3 in turn.
+            var calculatedData = FillFormsData(data, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             var assembly = Assembly.GetExecutingAssembly();
             var stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.FrontAndBack);
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
             foreach (var datum in calculatedData)
                 generate.ApplyDataToPage(datum);
             // The PDF is saved to a temp file, read into memory, and then the file is deleted.
@@ -90,11 +89,11 @@ namespace LanviLor.Forms2025
                 data.Add(formData);
             }
 
-            var calculatedData = FillFormsData(data, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.Multiple, parameters.DefaultData);
+            var calculatedData = FillFormsData(data, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             var assembly = Assembly.GetExecutingAssembly();
             var stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.FrontAndBack);
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
 
             foreach (var datum in calculatedData)
             {
@@ -131,11 +130,11 @@ namespace LanviLor.Forms2025
                                 copy.Name += s;
                             list.Add(copy);
                         }
-                        // All default fields are added after each copy, three times per page,
+                        // After each copy only the defaults ending in its slot number are added,
                         // unsuffixed and not cloned.
                         if (defaultData.Count > 0)
                         {
-                            list.AddRange(defaultData);
+                            list.AddRange(defaultData.Where(q => q.Name.EndsWith(s.ToString())));
                         }
                     }
                     result.Add(list);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using WelmeTixData.Forms2025;
 using DorbeVo;
 using DorbeVo.Forms2025;
 
@@ -61,11 +60,11 @@ namespace LanviLor.Forms2025
 
             // The chosen FormKind decides whether each page gets no fields or one recipient's
             // fields.
-            var calculatedData = FillFormsData(data, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.Multiple, parameters.DefaultData);
+            var calculatedData = FillFormsData(data, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             var assembly = Assembly.GetExecutingAssembly();
             var stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.FrontAndBack);
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
             foreach (var datum in calculatedData)
                 generate.ApplyDataToPage(datum);
             // The PDF is saved to a temp file, read into memory, and then the file is deleted.
@@ -93,11 +92,11 @@ namespace LanviLor.Forms2025
                 data.Add(formData);
             }
 
-            var calculatedData = FillFormsData(data, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.Multiple, parameters.DefaultData);
+            var calculatedData = FillFormsData(data, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             var assembly = Assembly.GetExecutingAssembly();
             var stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.FrontAndBack);
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
 
             foreach (var datum in calculatedData)
             {
@@ -135,7 +134,7 @@ namespace LanviLor.Forms2025
                         }
                         if (defaultData.Count > 0)
                         {
-                            list.AddRange(defaultData);
+                            list.AddRange(defaultData.Where(q => q.Name.EndsWith(s.ToString())));
                         }
                     }
                     result.Add(list);

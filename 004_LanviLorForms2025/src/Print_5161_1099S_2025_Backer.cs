@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 using System.Reflection;
-using FireFormCode;
-using PrintLib.Tibos;
 using DorbeVo;
 using DorbeVo.Forms2025;
 using LanviLor;
-using FireFormData.Forms2025;
 
 namespace LanviLor.Forms2025
 {
@@ -73,16 +70,16 @@ namespace LanviLor.Forms2025
                 listOfFormsData.Add(data);
             }
 
-            // SameRecipient repeats each record across its own sheet. Any other FormKind packs
-            // different records onto shared sheets.
-            List<List<FieldData>> formsPerPage = FillFormsData(listOfFormsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.SameRecipient, parameters.DefaultData);
+            // OneRecipientPerPage repeats each record across its own sheet. The other FormKind
+            // packs different records onto shared sheets.
+            List<List<FieldData>> formsPerPage = FillFormsData(listOfFormsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             var assembly = Assembly.GetExecutingAssembly();
             var resourceStream = assembly.GetManifestResourceStream(RESOURCE_NAME);
 
             // Pages are applied in the order FillFormsData returned them, so the sheet order
             // follows the input order.
-            Generate b = new Generate(resourceStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Batch);
+            Generate b = new Generate(resourceStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
 
             foreach (List<FieldData> pageData in formsPerPage)
             {
@@ -126,12 +123,12 @@ namespace LanviLor.Forms2025
                 listOfFormsData.Add(data);
             }
 
-            List<List<FieldData>> formsPerPage = FillFormsData(listOfFormsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.SameRecipient, parameters.DefaultData);
+            List<List<FieldData>> formsPerPage = FillFormsData(listOfFormsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             var assembly = Assembly.GetExecutingAssembly();
             var resourceStream = assembly.GetManifestResourceStream(RESOURCE_NAME);
 
-            Generate b = new Generate(resourceStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Batch);
+            Generate b = new Generate(resourceStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
 
             foreach (List<FieldData> pageData in formsPerPage)
             {
@@ -185,10 +182,10 @@ namespace LanviLor.Forms2025
                             fillData.Add(fieldData);
                         }
 
-                        // In this path the whole default list is added once per slot, with no
-                        // filtering by slot number.
+                        // In this path each slot takes only the defaults whose name ends with its
+                        // slot number.
                         if (defaultData.Count > 0)
-                            fillData.AddRange(defaultData);
+                            fillData.AddRange(defaultData.Where(q => q.Name.EndsWith(formNo.ToString())));
                     }
                     result.Add(fillData);
                 }

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 using System.Reflection;
-using FireFormCode;
-using PrintLib.Tibos;
 using DorbeVo;
 using DorbeVo.Forms2025;
 using LanviLor;
-using FireFormData.Forms2025;
 
 namespace LanviLor.Forms2025
 {
@@ -28,7 +25,7 @@ namespace LanviLor.Forms2025
         /// </summary>
         public const string RESOURCE_NAME = "8d2ca290-5770-4dd8-9b28-d3c45f43324c";
         /// <summary>
-        /// Three slots per sheet, so slot suffixes run from 1 to 3. In SameRecipient mode each
+        /// Three slots per sheet, so slot suffixes run from 1 to 3. With OneRecipientPerPage each
         /// record prints three times on its page.
         /// </summary>
         public const int FORMS_PER_PAGE = 3;
@@ -73,16 +70,16 @@ namespace LanviLor.Forms2025
                 listOfFormsData.Add(data);
             }
 
-            // SameRecipient repeats each record across its own sheet. Any other FormKind packs up
-            // to three records per sheet.
-            List<List<FieldData>> formsPerPage = FillFormsData(listOfFormsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.SameRecipient, parameters.DefaultData);
+            // OneRecipientPerPage repeats each record across its own sheet. The other FormKind
+            // packs up to three records per sheet.
+            List<List<FieldData>> formsPerPage = FillFormsData(listOfFormsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             var assembly = Assembly.GetExecutingAssembly();
             var resourceStream = assembly.GetManifestResourceStream(RESOURCE_NAME);
 
             // Pages are applied in the order FillFormsData returned them, so the sheet order
             // follows the input order.
-            Generate b = new Generate(resourceStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Batch);
+            Generate b = new Generate(resourceStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
 
             foreach (List<FieldData> pageData in formsPerPage)
             {
@@ -126,12 +123,12 @@ namespace LanviLor.Forms2025
                 listOfFormsData.Add(data);
             }
 
-            List<List<FieldData>> formsPerPage = FillFormsData(listOfFormsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.SameRecipient, parameters.DefaultData);
+            List<List<FieldData>> formsPerPage = FillFormsData(listOfFormsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             var assembly = Assembly.GetExecutingAssembly();
             var resourceStream = assembly.GetManifestResourceStream(RESOURCE_NAME);
 
-            Generate b = new Generate(resourceStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Batch);
+            Generate b = new Generate(resourceStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
 
             foreach (List<FieldData> pageData in formsPerPage)
             {
@@ -185,10 +182,10 @@ namespace LanviLor.Forms2025
                             fillData.Add(fieldData);
                         }
 
-                        // In this path the whole default list is added once per slot, so three
-                        // times per page.
+                        // In this path each slot takes only the defaults whose name ends with its
+                        // slot number, so each default appears once per page.
                         if (defaultData.Count > 0)
-                            fillData.AddRange(defaultData);
+                            fillData.AddRange(defaultData.Where(q => q.Name.EndsWith(formNo.ToString())));
                     }
                     result.Add(fillData);
                 }

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 using System.Reflection;
-using FireFormCode;
-using PrintLib.Tibos;
 using DorbeVo;
 using DorbeVo.Forms2025;
 using LanviLor;
-using FireFormData.Forms2025;
 
 namespace LanviLor.Forms2025
 {
@@ -73,16 +70,16 @@ namespace LanviLor.Forms2025
                 listOfFormsData.Add(data);
             }
 
-            // With one slot per sheet, both FormKind values give one page per record. They differ
-            // only in how the defaults are picked.
-            List<List<FieldData>> formsPerPage = FillFormsData(listOfFormsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.SameRecipient, parameters.DefaultData);
+            // With one slot per sheet, both FormKind values give one page per record, each with
+            // the defaults ending in "1".
+            List<List<FieldData>> formsPerPage = FillFormsData(listOfFormsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             var assembly = Assembly.GetExecutingAssembly();
             var resourceStream = assembly.GetManifestResourceStream(RESOURCE_NAME);
 
             // Pages are applied in the order FillFormsData returned them, so the sheet order
             // follows the input order.
-            Generate b = new Generate(resourceStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Batch);
+            Generate b = new Generate(resourceStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
 
             foreach (List<FieldData> pageData in formsPerPage)
             {
@@ -126,12 +123,12 @@ namespace LanviLor.Forms2025
                 listOfFormsData.Add(data);
             }
 
-            List<List<FieldData>> formsPerPage = FillFormsData(listOfFormsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.SameRecipient, parameters.DefaultData);
+            List<List<FieldData>> formsPerPage = FillFormsData(listOfFormsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             var assembly = Assembly.GetExecutingAssembly();
             var resourceStream = assembly.GetManifestResourceStream(RESOURCE_NAME);
 
-            Generate b = new Generate(resourceStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Batch);
+            Generate b = new Generate(resourceStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
 
             foreach (List<FieldData> pageData in formsPerPage)
             {
@@ -184,10 +181,10 @@ namespace LanviLor.Forms2025
                             }
                             fillData.Add(fieldData);
                         }
-                        // In this path the whole default list is added, with no filtering by slot
-                        // number.
+                        // In this path only the defaults whose name ends with the slot number are
+                        // added.
                         if (defaultData.Count > 0)
-                            fillData.AddRange(defaultData);
+                            fillData.AddRange(defaultData.Where(q => q.Name.EndsWith(formNo.ToString())));
                     }
                     result.Add(fillData);
                 }

@@ -1,6 +1,3 @@
-using FireFormCode;
-using FireFormData.Forms2025;
-using LanviLor.Utility;
 using DorbeVo;
 using DorbeVo.Forms2025;
 using System;
@@ -56,12 +53,12 @@ namespace LanviLor.Forms2025
                 formsData.Add(fd);
             }
             
-            // Copy kind selects the per-recipient slot loop in FillFormsData. Any other kind
-            // selects sequential packing.
-            var formMultiPage = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.Copy, parameters.DefaultData);
+            // OneRecipientPerPage selects the per-recipient slot loop in FillFormsData. The other
+            // kind selects sequential packing.
+            var formMultiPage = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
             var assembly = Assembly.GetExecutingAssembly();
             var stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Check ? true : false);
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm ? true : false);
             foreach (var f in formMultiPage)
             {
                 
@@ -90,10 +87,10 @@ namespace LanviLor.Forms2025
                 formsData.Add(fd);
             }
 
-            var formMultiPage = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.Copy, parameters.DefaultData);
+            var formMultiPage = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
             var assembly = Assembly.GetExecutingAssembly();
             var stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Check ? true : false);
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm ? true : false);
             foreach (var f in formMultiPage)
             {
                 
@@ -132,7 +129,7 @@ namespace LanviLor.Forms2025
                             formDataDuplicate.Add(fieldDataDuplicate);
                         }
                         if(defaultData.Count  > 0)
-                            formDataDuplicate.AddRange(defaultData);
+                            formDataDuplicate.AddRange(defaultData.Where(q => q.Name.EndsWith(page.ToString())));
 
                     }
                     res.Add(formDataDuplicate);

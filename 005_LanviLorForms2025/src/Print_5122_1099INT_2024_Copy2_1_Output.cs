@@ -1,6 +1,3 @@
-using FireFormCode;
-using FireFormData.Forms2025;
-using LanviLor.Utility;
 using DorbeVo;
 using DorbeVo.Forms2025;
 using System;
@@ -56,12 +53,12 @@ namespace LanviLor.Forms2025
                 formsData.Add(fd);
             }
             
-            // Copy kind prints the same recipient in both slots of a page. Any other kind puts two
-            // different recipients on each page.
-            var formMultiPage = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.Copy, parameters.DefaultData);
+            // OneRecipientPerPage prints the same recipient in both slots of a page. The other
+            // kind puts two different recipients on each page.
+            var formMultiPage = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
             var assembly = Assembly.GetExecutingAssembly();
             var stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Check ? true : false);
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm ? true : false);
             foreach (var f in formMultiPage)
             {
                 
@@ -90,10 +87,10 @@ namespace LanviLor.Forms2025
                 formsData.Add(fd);
             }
 
-            var formMultiPage = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.Copy, parameters.DefaultData);
+            var formMultiPage = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
             var assembly = Assembly.GetExecutingAssembly();
             var stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Check ? true : false);
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm ? true : false);
             foreach (var f in formMultiPage)
             {
                 
@@ -131,10 +128,10 @@ namespace LanviLor.Forms2025
                             }
                             formDataDuplicate.Add(fieldDataDuplicate);
                         }
-                        // The whole default list is appended once per slot, so with two slots each
-                        // default field appears twice on the page.
+                        // Each slot takes only the defaults whose name ends with its slot number,
+                        // so each default field appears once on the page.
                         if(defaultData.Count  > 0)
-                            formDataDuplicate.AddRange(defaultData);
+                            formDataDuplicate.AddRange(defaultData.Where(q => q.Name.EndsWith(page.ToString())));
 
                     }
                     res.Add(formDataDuplicate);

@@ -1,6 +1,3 @@
-using FireFormCode;
-using FireFormData.Forms2025;
-using LanviLor.Utility;
 using DorbeVo;
 using DorbeVo.Forms2025;
 using System;
@@ -56,12 +53,12 @@ namespace LanviLor.Forms2025
                 formsData.Add(fd);
             }
             
-            // Copy kind repeats a recipient in every slot of its page. Any other kind fills the
-            // slots with consecutive recipients.
-            var formMultiPage = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.Copy, parameters.DefaultData);
+            // OneRecipientPerPage repeats a recipient in every slot of its page. The other kind
+            // fills the slots with consecutive recipients.
+            var formMultiPage = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
             var assembly = Assembly.GetExecutingAssembly();
             var stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Check ? true : false);
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm ? true : false);
             foreach (var f in formMultiPage)
             {
                 
@@ -90,10 +87,10 @@ namespace LanviLor.Forms2025
                 formsData.Add(fd);
             }
 
-            var formMultiPage = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.Copy, parameters.DefaultData);
+            var formMultiPage = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
             var assembly = Assembly.GetExecutingAssembly();
             var stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.Check ? true : false);
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm ? true : false);
             foreach (var f in formMultiPage)
             {
                 
@@ -131,10 +128,10 @@ namespace LanviLor.Forms2025
                             }
                             formDataDuplicate.Add(fieldDataDuplicate);
                         }
-                        // The whole default list is appended once per slot. With one slot it is
-                        // added once per page.
+                        // Only defaults whose name ends with the slot number are appended. With
+                        // one slot that is names ending in "1".
                         if(defaultData.Count  > 0)
-                            formDataDuplicate.AddRange(defaultData);
+                            formDataDuplicate.AddRange(defaultData.Where(q => q.Name.EndsWith(page.ToString())));
 
                     }
                     res.Add(formDataDuplicate);

@@ -1,13 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using DorbeVo;
 using DorbeVo.Forms2025;
 
 namespace Example
 {
     /// <summary>
-    /// Uses the library as a caller would: the catalogue, two records, their validation and their
-    /// batches; given DORBEVO_SQL_CONNECTION (a database that holds sql/Schema2025.sql), it stores
+    /// Uses the library as a caller would: the catalogue, two records, their validation, their
+    /// batches and the 1099-R printed to a PDF file; given DORBEVO_SQL_CONNECTION (a database that holds sql/Schema2025.sql), it stores
     /// the records and reads them back by Id.
     /// </summary>
     public static class Program
@@ -60,6 +62,15 @@ namespace Example
             {
                 Console.WriteLine("Batch " + batch.Formtype + " (display order " + batch.DisplayOrder + ", " + batch.FormYear + "): " + batch.Items.Count + " record(s)");
             }
+
+            var layoutName = FireFormTypes.GetPrintTypes(year, "1099-R").First(q => q.Contains("OUTPUT"));
+            var pdfFile = Path.Combine(Path.GetTempPath(), "example-1099-R.pdf");
+            using (var pdf = FireFormTypes.GetPrintFromPrintFormSelect(layoutName).PrintToPDF(records, FireFormTypes.GetDefaultPrintParameters(true)))
+            using (var file = File.Create(pdfFile))
+            {
+                pdf.CopyTo(file);
+            }
+            Console.WriteLine("Printed the 1099-R through " + layoutName + " to " + pdfFile);
 
             var connectionString = Environment.GetEnvironmentVariable("DORBEVO_SQL_CONNECTION");
             if (connectionString != null)
