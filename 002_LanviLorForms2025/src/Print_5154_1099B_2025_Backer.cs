@@ -20,9 +20,9 @@ namespace LanviLor.Forms2025
         public const string RESOURCE_NAME = "333a4cf0-a347-4bb9-a319-4374dfa5329c";
         /// <summary>
         /// Must stay equal to the count passed to FillFormsData in PrintToPDF and Print, which both
-        /// pass 0.
+        /// pass 1.
         /// </summary>
-        public const int FORMS_PER_PAGE = 0;
+        public const int FORMS_PER_PAGE = 1;
 
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace LanviLor.Forms2025
 
             // Yields one field list per page. Each list is applied to the template as a separate
             // page.
-            var dataList = FillFormsData(_1099BFormData, 0, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
+            var dataList = FillFormsData(_1099BFormData, 1, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             // GetManifestResourceStream returns null when no resource has this name.
@@ -105,7 +105,7 @@ namespace LanviLor.Forms2025
                 _1099BFormData.Add(data);
             }
 
-            var dataList = FillFormsData(_1099BFormData, 0, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
+            var dataList = FillFormsData(_1099BFormData, 1, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             System.IO.Stream stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
@@ -177,7 +177,7 @@ namespace LanviLor.Forms2025
                         var subData = defaultData.Where(q => q.Name.EndsWith(formNo.ToString())).ToList();
                         dataList.AddRange(subData);
                     }
-                    // With 0 forms per page this is true for every record. Each record therefore
+                    // With 1 form per page this is true for every record. Each record therefore
                     // gets its own page, and its "#" names end in 1.
                     if (formNo >= numberOfFormsPerPage)
                     {

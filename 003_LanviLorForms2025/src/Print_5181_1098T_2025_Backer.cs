@@ -9,7 +9,7 @@ using DorbeVo.Forms2025;
 namespace LanviLor.Forms2025
 {
     /// <summary>
-    /// With FORMS_PER_PAGE 0, the FillFormsData branches treat the page differently.
+    /// With FORMS_PER_PAGE 1, both FillFormsData branches give each recipient a page of its own.
     /// </summary>
     [FormType("1098-T")]
     [FormYear(2025)]
@@ -22,10 +22,9 @@ namespace LanviLor.Forms2025
         /// </summary>
         public const string RESOURCE_NAME = "a3cf08af-5f49-4b41-b61f-0461d665d8f4";
         /// <summary>
-        /// Zero means the same-recipient loop never runs: each recipient gets a page with an empty
-        /// field list.
+        /// One slot: each recipient gets a page with its fields, whose "#" names end in 1.
         /// </summary>
-        public const int FORMS_PER_PAGE = 0;
+        public const int FORMS_PER_PAGE = 1;
 
         /// <summary>
         /// Keeps only the items whose runtime type implements I_1098_T, in input order. Other
@@ -122,7 +121,6 @@ namespace LanviLor.Forms2025
                 foreach (var datum in data)
                 {
                     var list = new List<FieldData>();
-                    // With 0 as the limit, no fields or defaults are added.
                     for (var s = 1; s <= numberOfFormsPerPage; s++)
                     {
                         foreach (var dt in datum)
@@ -159,7 +157,7 @@ namespace LanviLor.Forms2025
                         list.AddRange(extraFields);
                     }
 
-                    // With a limit of 0, this is true for every recipient, so each one closes its
+                    // With a limit of 1, this is true for every recipient, so each one closes its
                     // own page.
                     if (formNo >= numberOfFormsPerPage)
                     {
@@ -171,7 +169,7 @@ namespace LanviLor.Forms2025
                     formNo++;
                 }
 
-                // With a limit of 0 nothing is left over, so this never adds a page.
+                // With a limit of 1 nothing is left over, so this never adds a page.
                 if (list.Count > 0)
                     result.Add(list);
             }

@@ -25,10 +25,10 @@ namespace LanviLor.Forms2025
         /// </summary>
         public const string RESOURCE_NAME = "67662e7d-f7ee-4c3e-a30f-03a82919ef1e";
         /// <summary>
-        /// Slots per sheet. With zero, the page check in the different-recipient path is met at
-        /// once, so each recipient lands on a page of its own.
+        /// One slot per sheet, so every record gets its own page in either mode, and every "#"
+        /// field ends in 1.
         /// </summary>
-        public const int FORMS_PER_PAGE = 0;
+        public const int FORMS_PER_PAGE = 1;
 
         /// <summary>
         /// Keeps only the items that implement I_1099_S and drops the rest without error. A null
@@ -70,8 +70,8 @@ namespace LanviLor.Forms2025
                 listOfFormsData.Add(data);
             }
 
-            // OneRecipientPerPage repeats each record across its own sheet. The other FormKind
-            // packs different records onto shared sheets.
+            // With one slot per sheet, both FormKind values give one page per record, each with
+            // the defaults ending in "1".
             List<List<FieldData>> formsPerPage = FillFormsData(listOfFormsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             var assembly = Assembly.GetExecutingAssembly();

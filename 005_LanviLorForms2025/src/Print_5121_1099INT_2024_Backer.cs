@@ -23,10 +23,10 @@ namespace LanviLor.Forms2025
         /// </summary>
         public const string RESOURCE_NAME = "79c6ed74-2178-46a2-8247-1dd266ed1c1c";
         /// <summary>
-        /// With zero, the packing branch of FillFormsData still puts each recipient on its own
-        /// page, because formNo starts at 1 and already reaches this value.
+        /// With one slot, every recipient gets its own page in both modes, and every "#" field ends
+        /// in 1.
         /// </summary>
-        public const int FORMS_PER_PAGE = 0;
+        public const int FORMS_PER_PAGE = 1;
         
         public List<I_1099_INT> ExtractOperableItems(List<object> objects)
         {
@@ -154,12 +154,12 @@ namespace LanviLor.Forms2025
                     if (defaultData.Count > 0)
                     {
                         // Only defaults whose name ends with the current slot number are added.
-                        // With a slot count of 0 that is always slot 1.
+                        // With one slot that is always slot 1.
                         var dataEndWithFormNo = defaultData.Where(q=> q.Name.EndsWith(formNo.ToString())).ToList();
                         formDataDuplicate.AddRange(dataEndWithFormNo);
                     }
                     // Any formNo at or above the slot count flushes the page. With FORMS_PER_PAGE
-                    // of 0 this holds for every recipient, so four recipients give four pages
+                    // of 1 this holds for every recipient, so four recipients give four pages
                     // whose "#" fields all end in 1.
                     if (formNo >= numberOfFormsPerPage)
                     {

@@ -783,15 +783,12 @@ namespace DorbeVo.Forms2025
         [MaxLength(25)]
         string State_corr_a_ { get; set; }
 
-        /// <summary>
-        /// The guidance allows 20 characters, but MaxLength is 15.
-        /// </summary>
         [ImportExportColumnName("15. Previously reported Employer’s state ID number")]
         [DisplayOrder(80)]
         [PrintOrder(85)]
         [ImportExportExampleData("Maximum alpha-numeric characters allowed is 20.")]
         [SbaPrintColumnName("Box 15(1) ID# Prev")]
-        [MaxLength(15)]
+        [MaxLength(20)]
         string Employers_state_ID_prev_no_a_ { get; set; }
         
         [ImportExportColumnName("15. Correct information Employer’s state ID number")]
@@ -799,7 +796,7 @@ namespace DorbeVo.Forms2025
         [PrintOrder(83)]
         [ImportExportExampleData("Maximum alpha-numeric characters allowed is 20.")]
         [SbaPrintColumnName("Box 15(1) ID# Corr")]
-        [MaxLength(15)]
+        [MaxLength(20)]
         string Employers_state_ID_corr_no_a_ { get; set; }
 
         /// <summary>
@@ -908,7 +905,7 @@ namespace DorbeVo.Forms2025
         [PrintOrder(84)]
         [ImportExportExampleData("Maximum alpha-numeric characters allowed is 20.")]
         [SbaPrintColumnName("Box 15(2) ID# Prev")]
-        [MaxLength(15)]
+        [MaxLength(20)]
         string Employers_state_ID_prev_no_b_ { get; set; }
         
         [ImportExportColumnName("15. Correct information Employer’s state ID number")]
@@ -916,7 +913,7 @@ namespace DorbeVo.Forms2025
         [PrintOrder(82)]
         [ImportExportExampleData("Maximum alpha-numeric characters allowed is 20.")]
         [SbaPrintColumnName("Box 15(2) ID# Corr")]
-        [MaxLength(15)]
+        [MaxLength(20)]
         string Employers_state_ID_corr_no_b_ { get; set; }
 
         [ImportExportColumnName("16. Previously reported State wages, tips, etc.")]

@@ -58,7 +58,6 @@ namespace DorbeVo.Forms2025
         [DisplayOrder(3)]
         [PrintOrder(0)]
         [ImportExportExampleData("")]
-        [Required]
         [MaxLength(40)]
         string Recipients_name3_ { get; set; }
 
@@ -223,7 +222,7 @@ namespace DorbeVo.Forms2025
         [ImportExportExampleData("Required. Withholding agent’s name must be between 1 and 40 characters. Enter the Withholding Agent’s Name as established when filing for the EIN.")]
         [SbaPrintColumnName("P-Name 1 - Box 12d Agent Name")]
         [Required]
-        [MaxLength(39)]
+        [MaxLength(40)]
         string Withholding_agents_name1_ { get; set; }
 
         [ImportExportColumnName("12d Withholding agent's name 2")]
@@ -231,7 +230,6 @@ namespace DorbeVo.Forms2025
         [PrintOrder(0)]
         [ImportExportExampleData("Withholding agent’s name must contain between 1 and 40 characters.   Enter supplementary withholding agent’s name information. Use this line for additional names (for example, partners or joint owners), trade names, stage names, aliases, or titles. Also, use this line for “in care of,' “Attn:” or “via”.")]
         [SbaPrintColumnName("P-Name 2 - Box 12d Agent Name")]
-        [Required]
         [MaxLength(40)]
         string Withholding_agents_name2_ { get; set; }
 
@@ -645,7 +643,7 @@ namespace DorbeVo.Forms2025
         [PrintOrder(0)]
         [ImportExportExampleData("Address must contain between 1 and 40 characters.")]
         [SbaPrintColumnName("Box 15h St Addr")]
-        [MaxLength(39)]
+        [MaxLength(40)]
         string Intermediary_address1_ { get; set; }
 
         [ImportExportColumnName("15i City or town")]

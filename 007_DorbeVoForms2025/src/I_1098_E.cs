@@ -160,7 +160,6 @@ public interface I_1098_E : IId
     [DisplayOrder(14)]
     [PrintOrder(0)]
     [ImportExportExampleData("")]
-    [Required()]
     [MaxLength(40)]
     public string BORROWERS_Name2_ { get; set; }
 

@@ -416,16 +416,13 @@ namespace DorbeVo.Forms2025
         decimal? State_tax_withheld_B_
         { get; set; }
 
-        /// <summary>
-        /// Unlike StatePayers_state_a1_, this has no MaxLength(2), so only the guidance text asks
-        /// for two characters; any length rule for this field must come from elsewhere.
-        /// </summary>
         [ImportExportColumnName("6 State")]
         [DisplayOrder(34)]
         [PrintOrder(0)]
         [ImportExportExampleData("State Code must contain only 2 alpha characters.")]
         [SbaPrintColumnName("Box 6 state Line 2")]
         [ForceUppercase]
+        [MaxLength(2)]
         string StatePayers_state_b1_
         { get; set; }
 

@@ -262,7 +262,6 @@ namespace DorbeVo.Forms2025
         [PrintOrder(0)]
         [ImportExportExampleData("Maximum numeric characters allowed is 12.")]
         [SbaPrintColumnName("Box 2a amt")]
-        [Required]
         decimal? Taxable_amount_ { get; set; }
 
         /// <summary>

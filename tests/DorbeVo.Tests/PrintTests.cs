@@ -84,13 +84,12 @@ namespace DorbeVo.Tests
                 foreach (var kind in new[] { Kind.OneRecipientPerPage, Kind.MultipleRecipientsPerPage })
                 {
                     var reader = Read(print.PrintToPDF(Records(formType, 3), Parameters(kind)));
-                    var pages = kind == Kind.OneRecipientPerPage || slots == 0 ? 3 : (3 + slots - 1) / slots;
+                    var pages = kind == Kind.OneRecipientPerPage ? 3 : (3 + slots - 1) / slots;
                     Assert.True(pages == reader.NumberOfPages, name + " " + kind);
                     var text = Text(reader, 1);
-                    // A backer has no fields; every other layout shows the values.
-                    Assert.Equal(slots > 0, text.Contains("(ACME BANK)Tj"));
-                    Assert.Equal(slots > 0, text.Contains("(1234.50)Tj"));
-                    Assert.Equal(slots > 0, text.Contains("(4)Tj"));
+                    Assert.Contains("(ACME BANK)Tj", text);
+                    Assert.Contains("(1234.50)Tj", text);
+                    Assert.Contains("(4)Tj", text);
                 }
             }
         }
@@ -145,7 +144,8 @@ namespace DorbeVo.Tests
 
         /// <summary>
         /// A small form: boxes "Name[0]" and "Name[3]", a narrow "Small", amounts and two
-        /// checkboxes, all Helvetica 8.
+        /// checkboxes, all Helvetica 8, and a checkbox "OffFirst" that lists its off state first
+        /// and draws "X" when on.
         /// </summary>
         static MemoryStream SmallForm()
         {
@@ -167,6 +167,18 @@ namespace DorbeVo.Tests
                 writer.AddAnnotation(new RadioCheckField(writer, new Rectangle(50, y, 62, y + 12), name, "Yes") { CheckType = RadioCheckField.TYPE_CHECK }.CheckField);
                 y -= 30;
             }
+            var offFirst = PdfFormField.CreateCheckBox(writer);
+            offFirst.FieldName = "OffFirst";
+            offFirst.Flags = PdfAnnotation.FLAGS_PRINT;
+            offFirst.SetWidget(new Rectangle(50, y, 62, y + 12), PdfAnnotation.HighlightInvert);
+            var on = PdfAppearance.CreateAppearance(writer, 12, 12);
+            on.BeginText();
+            on.SetFontAndSize(helvetica, 8);
+            on.ShowText("X");
+            on.EndText();
+            offFirst.SetAppearance(PdfAnnotation.AppearanceNormal, "Off", PdfAppearance.CreateAppearance(writer, 12, 12));
+            offFirst.SetAppearance(PdfAnnotation.AppearanceNormal, "Yes", on);
+            writer.AddAnnotation(offFirst);
             document.Close();
             return stream;
         }
@@ -183,6 +195,7 @@ namespace DorbeVo.Tests
                 new FieldDataDecimal { Name = "Positive", Value = 3m },
                 new FieldDataBool { Name = "Checked", Value = true },
                 new FieldDataBool { Name = "Unchecked", Value = false },
+                new FieldDataBool { Name = "OffFirst", Value = true },
             });
             var duplicate = Assert.Throws<Exception>(() => generate.ApplyDataToPage(new List<FieldData> { new FieldDataInt { Name = "Small", Value = 1 }, new FieldDataInt { Name = "Small", Value = 2 } }));
             Assert.Equal("Duplicate Key Found: [Small]", duplicate.Message);
@@ -202,6 +215,7 @@ namespace DorbeVo.Tests
             Assert.Contains(@"(\(12.50\))Tj", text);
             Assert.Contains("(3.00)Tj", text);
             Assert.Single(text.Split(new[] { "(4)Tj" }, StringSplitOptions.None).Skip(1));
+            Assert.Contains("(X)Tj", text);
         }
     }
 }

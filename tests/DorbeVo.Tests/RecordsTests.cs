@@ -50,6 +50,7 @@ namespace DorbeVo.Tests
             Assert.Null(FireFormTypes.GetNewFromFormType(2025, "1099-X"));
             Assert.Null(FireFormTypes.GetNewFromInterfaceName(1999, "I_1099_R"));
             Assert.Empty(FireFormTypes.GetDataObjectTypesDictionary(1999));
+            Assert.Empty(FireFormTypes.GetFormTypes(1999));
         }
 
         [Fact]
@@ -63,6 +64,13 @@ namespace DorbeVo.Tests
             Assert.Contains("FILERS_TIN_: Required", results[1].Message);
         }
 
+        /// <summary>
+        /// A subclass of a data class, catalogued under another year so that it pairs with no 2025
+        /// interface.
+        /// </summary>
+        [FormYear(1999)]
+        class RolloverPension : _1099_R { }
+
         [Fact]
         public void SplitsAMixedListIntoBatchesByFormType()
         {
@@ -73,6 +81,10 @@ namespace DorbeVo.Tests
             Assert.Equal(typeof(I_1099_R), batches[0].Type);
             Assert.Equal(27, batches[0].DisplayOrder);
             Assert.Equal(2025, batches[2].FormYear);
+
+            batches = SplitItemsByFormtype.Split(2025, new List<object> { ValidPension(1), new RolloverPension(), ValidPension(2) });
+            Assert.Equal(new[] { typeof(I_1099_R), typeof(RolloverPension) }, batches.Select(q => q.Type));
+            Assert.Equal(new[] { 2, 1 }, batches.Select(q => q.Items.Count));
         }
 
         [Fact]
@@ -99,6 +111,17 @@ namespace DorbeVo.Tests
             Assert.Contains("RECIPIENTS_state_: Please enter a valid State", form.Validate().Message);
             form.PAYERS_country_ = "CA";
             Assert.Contains("PAYERS_country_: Please enter a valid Country", form.Validate().Message);
+
+            // Box 2a may be left blank, and a blank box 2b reads as unchecked.
+            form = ValidPension(1);
+            form.Taxable_amount_ = null;
+            form.Taxable_amount_notDetermined_ = null;
+            Assert.Equal("", form.Validate().Message);
+            // Second and third name lines are optional.
+            Assert.DoesNotContain("BORROWERS_Name2_", ((FormRecord)FireFormTypes.GetNewFromFormType(2025, "1098-E")).Validate().Message);
+            message = ((FormRecord)FireFormTypes.GetNewFromFormType(2025, "1042-S")).Validate().Message;
+            Assert.DoesNotContain("Recipients_name3_", message);
+            Assert.DoesNotContain("Withholding_agents_name2_", message);
         }
 
         [Fact]
@@ -106,6 +129,10 @@ namespace DorbeVo.Tests
         {
             var form = (W_2)FireFormTypes.GetNewFromFormType(2025, "W-2");
             form._12_amt_b_ = 5m;
+            form.Employers_city_ = "Springfield";
+            form.Employers_state_ = "IL";
+            form.Employers_ZIP_code_ = "62701";
+            Assert.Equal("Springfield, IL 62701", form.Employers_City_State_Zip_);
             var message = form.Validate().Message;
             Assert.Contains("Kind_of_Payer_: Required", message);
             Assert.Contains("_12_code_b_: Validation Message", message);

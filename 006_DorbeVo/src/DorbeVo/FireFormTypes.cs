@@ -168,7 +168,11 @@ namespace DorbeVo
             {
                 InitDataTypes();
                 // Form types come from the interfaces that have a paired data class, sorted by
-                // their display order.
+                // their display order. A year with no data classes gives an empty list.
+                if (!_dataObjectTypesByYearDict.ContainsKey((int)formYear))
+                {
+                    return new List<string>();
+                }
                 var keys = _dataObjectTypesByYearDict[(int)formYear].Keys;
                 var formTypes = keys.Select(q => new
                 {

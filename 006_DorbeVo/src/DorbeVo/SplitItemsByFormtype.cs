@@ -29,9 +29,9 @@ namespace DorbeVo
 
         private static void ExtractItems(List<object> objects, Type type, List<FormtypeItems> result, int chunkSize)
         {
-            // Matching is by assignability, so a subtype's records also land in its base type's
-            // batches whenever both types appear among the records.
-            List<object> objectsOfType = objects.Where(q => type.IsAssignableFrom(q.GetType())).ToList();
+            // Matching is by exact runtime type, so a subtype's records land only in their own
+            // batches, not also in their base type's.
+            List<object> objectsOfType = objects.Where(q => q.GetType() == type).ToList();
 
             if (objectsOfType.Count > 0)
             {

@@ -196,8 +196,8 @@ namespace LanviLor
       {
          _inputStream = new MemoryStream();
 
-         var file = System.IO.File.OpenRead(pathToSourcePdf);
-         file.CopyTo(_inputStream);
+         using (var file = System.IO.File.OpenRead(pathToSourcePdf))
+            file.CopyTo(_inputStream);
 
          _isDraft = isDraft;
          _isPrePrinted = isPrePrinted;
@@ -258,7 +258,8 @@ namespace LanviLor
             string filledForm = GetRandomFileInSubFolder(_tempSubFolder);
 
             var pdfReader = new PdfReader(fillFormStream);
-            var pdfStamper = new PdfStamper(pdfReader, new FileStream(filledForm, FileMode.Create)); // becomes the output
+            var filledFormStream = new FileStream(filledForm, FileMode.Create);
+            var pdfStamper = new PdfStamper(pdfReader, filledFormStream); // becomes the output
 
             if (_isPrePrinted)
             {
@@ -280,6 +281,7 @@ namespace LanviLor
             List<string> duplicateKeys = data.GroupBy(q => q.Name).Where(q => q.Count() > 1).Select(q => q.Key).ToList();
             if (duplicateKeys.Count > 0)
             {
+               filledFormStream.Close();
                throw new Exception(String.Format("Duplicate Key Found: [{0}]", duplicateKeys[0]));
             }
 
@@ -366,6 +368,7 @@ namespace LanviLor
             }
 
             pdfStamper.Close();
+            filledFormStream.Close(); // the stamper leaves its stream open
 
             _flattenedForms.Add(filledForm); // let's keep track of filled forms
          }
@@ -393,6 +396,7 @@ namespace LanviLor
                {
                   outputWriter.AddPage(outputWriter.GetImportedPage(reader, i + 1)); // the import in iTextSharp is 1 based and not 0 like it is for .NET
                }
+               reader.Close();
                File.Delete(page); // cleanup
             }
             Directory.Delete(_tempSubFolder, true);
@@ -532,9 +536,9 @@ namespace LanviLor
                //check which box is "checked" in the PDF form... 
                // OFF or Yes... 
                var array = fields.GetAppearanceStates(field.Name);
-               // A true value picks the first appearance state the field reports. False or null
-               // leaves the text empty.
-               Value = array[0];
+               // A true value picks the first appearance state other than the off state. False or
+               // null leaves the text empty.
+               Value = array.FirstOrDefault(q => q != "Off");
             }
          }
          return Value == null ? "" : Value;

@@ -70,8 +70,8 @@ namespace LanviLor
             _pageSize = inf.PageSize.RawValue;
             _isLandscape = IsLandscape(PointFromPageSize(_pageSize));
             _isLegal = IsLegal(PointFromPageSize(_pageSize));
-            // multiply number of pages per PDF by number of PDFs
-            _numberOfPages = inf.Pages * sourcePdfFiles.Count;
+            // add up the pages of every PDF, as their page counts may differ
+            _numberOfPages = sourcePdfFiles.Sum(q => info.GetPdfInfo(q).Pages);
             _pdfToImg.Dpi = Dpi;
             _pdfToImg.CustomArgs = "-cropbox";
             _offset = new Point(offset.X, offset.Y);
@@ -107,6 +107,7 @@ namespace LanviLor
                     var bmp = converter.GenerateImage(item.PdfFilename, i + 1);
                     var tempFile = Path.GetTempFileName();
                     bmp.Save(tempFile);
+                    bmp.Dispose();
                     item.ImageFilenames.Add(tempFile);
                 }
             });
@@ -198,11 +199,13 @@ namespace LanviLor
         }
 
         /// <summary>
-        /// Runs once when the print job ends and deletes the rendered images and source PDFs queued
-        /// in _cleanup.
+        /// Runs once when the print job ends and deletes the rendered images, printed or not, and
+        /// the source PDFs queued in _cleanup.
         /// </summary>
         private void CleanupAfterPrint(object sender, PrintEventArgs e)
         {
+            if (preProcessed)
+                _cleanup.AddRange(_sourcePdfFiles);
             foreach (var filename in _cleanup)
             {
                 File.Delete(filename);
@@ -225,10 +228,8 @@ namespace LanviLor
             Image img;
             if(preProcessed)
             {
-                // In preprocessed mode the requested page number is ignored and images are taken
-                // strictly in queue order.
-                var file = _sourcePdfFiles[0];
-                _sourcePdfFiles.RemoveAt(0);
+                // In preprocessed mode the requested one-based page number picks its image.
+                var file = _sourcePdfFiles[page - 1];
                 _cleanup.Add(file);
                 img = Image.FromFile(file);
             }
@@ -294,6 +295,7 @@ namespace LanviLor
                 sourceRectangle,
                 sourceBitmap.PixelFormat
             );
+            sourceBitmap.Dispose();
             return trimmedBitmap;
         }
 

@@ -43,8 +43,9 @@ namespace DorbeVo.Forms2025
             var text = Text(property);
             var isW2 = FormInterface.GetCustomAttribute<FormTypeAttribute>().FormType.StartsWith("W-2");
 
+            // A blank checkbox reads as FALSE (unchecked), so it meets [Required].
             if (property.GetCustomAttribute<RequiredAttribute>() != null)
-                yield return value is string || property.PropertyType == typeof(string) ? Validators.IsRequired(text, name) : new ValidatorResult(value != null, "Required", name);
+                yield return value is string || property.PropertyType == typeof(string) ? Validators.IsRequired(text, name) : new ValidatorResult(value != null || property.PropertyType == typeof(bool?), "Required", name);
             if (value is decimal)
                 yield return Validators.Currency_12_digits(((decimal)value).ToString(CultureInfo.InvariantCulture), name);
             if (string.IsNullOrEmpty(text))
