@@ -74,6 +74,11 @@ namespace DorbeVo.Tests
             Assert.True(deleted.Success);
             Assert.Null(Stored("PAYERS_name_1_", "_1099_R", pension.Id));
             Assert.Null(Stored("FILERS_name_1_", "_1098_T", tuition.Id));
+
+            // A subclass record is stored once, beside its base type's records.
+            var rollover = new RecordsTests.RolloverPension { Account_number_ = "ROLLOVER" };
+            Assert.True(operations.Insert(new List<object> { RecordsTests.ValidPension(0), rollover }).Success);
+            Assert.Equal(1, Scalar(Connection.Value, "SELECT COUNT(*) FROM [dbo].[_1099_R] WHERE [Account_number_] = 'ROLLOVER'"));
         }
 
         [Fact]

@@ -69,7 +69,7 @@ namespace DorbeVo.Tests
         /// interface.
         /// </summary>
         [FormYear(1999)]
-        class RolloverPension : _1099_R { }
+        internal class RolloverPension : _1099_R { }
 
         [Fact]
         public void SplitsAMixedListIntoBatchesByFormType()

@@ -63,7 +63,7 @@ namespace DorbeVo
 
 			foreach (var type in distinctTypes) {
 				var dbops = GetDatabaseOperationsForType(type);
-				var itemsToOperateOn = dbops.ExtractOperableItems(dataItems);
+				var itemsToOperateOn = dbops.ExtractOperableItems(dataItems.Where(q => q.GetType() == type).ToList());
 				var result = dbops.Update(itemsToOperateOn);
 				if (!result.Success) return result;
 			}
@@ -77,7 +77,7 @@ namespace DorbeVo
 
 			foreach (var type in distinctTypes) {
 				var dbops = GetDatabaseOperationsForType(type);
-				var itemsToOperateOn = dbops.ExtractOperableItems(dataItems);
+				var itemsToOperateOn = dbops.ExtractOperableItems(dataItems.Where(q => q.GetType() == type).ToList());
 				var result = dbops.Insert(itemsToOperateOn);
 				if (!result.Success) return result;
 			}
@@ -90,7 +90,7 @@ namespace DorbeVo
 
 			foreach (var type in distinctTypes) {
 				var dbops = GetDatabaseOperationsForType(type);
-				var itemsToOperateOn = dbops.ExtractOperableItems(dataItems);
+				var itemsToOperateOn = dbops.ExtractOperableItems(dataItems.Where(q => q.GetType() == type).ToList());
 				var result = dbops.Select(itemsToOperateOn);
 				if (!result.Success) return result;
 			}
@@ -103,7 +103,7 @@ namespace DorbeVo
 
 			foreach (var type in distinctTypes) {
 				var dbops = GetDatabaseOperationsForType(type);
-				var itemsToOperateOn = dbops.ExtractOperableItems(dataItems);
+				var itemsToOperateOn = dbops.ExtractOperableItems(dataItems.Where(q => q.GetType() == type).ToList());
 				var result = dbops.Delete(itemsToOperateOn);
 				if (!result.Success) return result;
 			}
@@ -112,7 +112,8 @@ namespace DorbeVo
 
 		/// <summary>
 		/// Items whose type matches no known type for this year are silently skipped. Distinct is
-		/// on the exact runtime type, so two subclasses of one known type get separate handlers.
+		/// on the exact runtime type, so two subclasses of one known type get separate handlers,
+		/// each handed only the items of its own type.
 		/// </summary>
 		private List<Type> GetknownDistinctTypes(List<object> dataItems)
 		{

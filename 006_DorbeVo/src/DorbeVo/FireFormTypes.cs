@@ -275,7 +275,8 @@ namespace DorbeVo
         public static IPrint GetPrintFromPrintFormSelect(string printFormSelect)
         {
             // The layout name is matched across all years and form types, and the first match
-            // wins. This lookup relies on the catalogue having been built by an earlier call.
+            // wins. The catalogue is built here if no earlier call has built it.
+            lock (_typeLock) InitDataTypes();
             var objectType = _PrintTypes.Where(q => (q.GetCustomAttribute(typeof(PrintAttribute)) as PrintAttribute).Print == printFormSelect).FirstOrDefault();
             if (objectType != null)
             {
