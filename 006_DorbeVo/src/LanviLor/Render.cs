@@ -230,7 +230,6 @@ namespace LanviLor
             {
                 // In preprocessed mode the requested one-based page number picks its image.
                 var file = _sourcePdfFiles[page - 1];
-                _cleanup.Add(file);
                 img = Image.FromFile(file);
             }
             else
