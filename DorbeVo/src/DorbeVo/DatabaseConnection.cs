@@ -8,15 +8,15 @@ namespace DorbeVo
 	public class DatabaseConnection : IDatabaseConnection
 	{
 		private string _name;
-		private string _connection;
+		private string _connectionString;
 		private SqlConnection _conn;
 		private SqlTransaction _transaction;
 
 		public DatabaseConnection(string name, string connection)
 		{
 			_name = name;
-			_connection = connection;
-			_conn = new SqlConnection(_connection);
+			_connectionString = connection;
+			_conn = new SqlConnection(_connectionString);
 		}
 
 		/// <summary>
@@ -26,7 +26,7 @@ namespace DorbeVo
 		public DatabaseConnection(string name, SqlConnection conn)
 		{
 			_name = name;
-			_connection = conn.ConnectionString;
+			_connectionString = conn.ConnectionString;
 			_conn = conn;
 		}
 
@@ -34,7 +34,7 @@ namespace DorbeVo
 		{
 			_name = name;
 			_transaction = transaction;
-			_connection = conn.ConnectionString;
+			_connectionString = conn.ConnectionString;
 			_conn = conn;
 		}
 

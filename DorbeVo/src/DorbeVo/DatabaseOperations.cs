@@ -59,7 +59,7 @@ namespace DorbeVo
 		/// </summary>
 		public DatabaseOperationResult Update(List<object> dataItems)
 		{
-			var distinctTypes = GetknownDistinctTypes(dataItems);
+			var distinctTypes = GetKnownDistinctTypes(dataItems);
 
 			foreach (var type in distinctTypes) {
 				var dbops = GetDatabaseOperationsForType(type);
@@ -73,7 +73,7 @@ namespace DorbeVo
 
 		public DatabaseOperationResult Insert(List<object> dataItems)
 		{
-			var distinctTypes = GetknownDistinctTypes(dataItems);
+			var distinctTypes = GetKnownDistinctTypes(dataItems);
 
 			foreach (var type in distinctTypes) {
 				var dbops = GetDatabaseOperationsForType(type);
@@ -86,7 +86,7 @@ namespace DorbeVo
 
 		public DatabaseOperationResult Select(List<object> dataItems)
 		{
-			var distinctTypes = GetknownDistinctTypes(dataItems);
+			var distinctTypes = GetKnownDistinctTypes(dataItems);
 
 			foreach (var type in distinctTypes) {
 				var dbops = GetDatabaseOperationsForType(type);
@@ -99,7 +99,7 @@ namespace DorbeVo
 
 		public DatabaseOperationResult Delete(List<object> dataItems)
 		{
-			var distinctTypes = GetknownDistinctTypes(dataItems);
+			var distinctTypes = GetKnownDistinctTypes(dataItems);
 
 			foreach (var type in distinctTypes) {
 				var dbops = GetDatabaseOperationsForType(type);
@@ -115,7 +115,7 @@ namespace DorbeVo
 		/// on the exact runtime type, so two subclasses of one known type get separate handlers,
 		/// each handed only the items of its own type.
 		/// </summary>
-		private List<Type> GetknownDistinctTypes(List<object> dataItems)
+		private List<Type> GetKnownDistinctTypes(List<object> dataItems)
 		{
 			var knownTypes = FireFormTypes.GetDataObjectTypesDictionary(_formYear).Keys;
 			var distinctTypes = dataItems.Select(q => q.GetType()).Distinct().Where(q => knownTypes.Any(r => r.IsAssignableFrom(q))).ToList();

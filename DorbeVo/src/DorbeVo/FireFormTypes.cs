@@ -21,7 +21,7 @@ namespace DorbeVo
 
         private static Dictionary<Type, Type> _dataObjectTypesDict = new Dictionary<Type, Type>();
 
-        private static List<Type> _PrintTypes = new List<Type>();
+        private static List<Type> _printTypes = new List<Type>();
 
         private static Dictionary<int, Dictionary<Type, Type>> _dataObjectTypesByYearDict = new Dictionary<int, Dictionary<Type, Type>>();
 
@@ -69,7 +69,7 @@ namespace DorbeVo
             LoadAllAssemblies();
             // Each catalogue is filled only while it is empty, so repeated calls do no new
             // reflection work.
-            if (_PrintTypes.Count == 0)
+            if (_printTypes.Count == 0)
             {
                 var assemblies = AppDomain.CurrentDomain.GetAssemblies().Where(p => !p.IsDynamic && p.FullName != null && !p.FullName.StartsWith("System."));
                 var allAssemblyTypes = assemblies.SelectMany(s => s.GetTypes());
@@ -81,7 +81,7 @@ namespace DorbeVo
                     p.GetCustomAttributes().Any(a => a.GetType() == typeof(FormYearAttribute)) &&
                     p.GetCustomAttributes().Any(a => a.GetType() == typeof(FormTypeAttribute))
                     ).ToList();
-                _PrintTypes.AddRange(printTypes);
+                _printTypes.AddRange(printTypes);
             }
             if (_dataInterfaceTypes.Count == 0)
             {
@@ -136,14 +136,14 @@ namespace DorbeVo
                     {
                         _dataObjectTypesDict.Add(interfaceType, objectType);
 
-                        // Years are keyed as int. The public lookups take an Int16 year and cast
-                        // it before looking it up.
-                        if (!_dataObjectTypesByYearDict.ContainsKey((int)formYear))
+                        // Years are keyed as int. The public lookups take an Int16 year, which
+                        // converts to it.
+                        if (!_dataObjectTypesByYearDict.ContainsKey(formYear))
                         {
-                            _dataObjectTypesByYearDict.Add((int)formYear, new Dictionary<Type, Type>());
+                            _dataObjectTypesByYearDict.Add(formYear, new Dictionary<Type, Type>());
                         }
-                        var keyValue = _dataObjectTypesByYearDict[(int)formYear];
-                        keyValue.Add(interfaceType, objectType);
+                        var yearTypes = _dataObjectTypesByYearDict[formYear];
+                        yearTypes.Add(interfaceType, objectType);
                     }
                 }
             }
@@ -157,7 +157,7 @@ namespace DorbeVo
                 // The year list comes from the print layouts, not from the data classes, with
                 // duplicates removed and sorted in ascending order. For example, layouts for 2021,
                 // 2020 and 2021 give 2020, 2021.
-                var formYears = _PrintTypes.Select(q => (short)((q.GetCustomAttribute(typeof(FormYearAttribute)) as FormYearAttribute).Year)).Distinct().OrderBy(q => q).ToList();
+                var formYears = _printTypes.Select(q => (q.GetCustomAttribute(typeof(FormYearAttribute)) as FormYearAttribute).Year).Distinct().OrderBy(q => q).ToList();
                 return new List<Int16> (formYears);
             }
         }
@@ -169,11 +169,11 @@ namespace DorbeVo
                 InitDataTypes();
                 // Form types come from the interfaces that have a paired data class, sorted by
                 // their display order. A year with no data classes gives an empty list.
-                if (!_dataObjectTypesByYearDict.ContainsKey((int)formYear))
+                if (!_dataObjectTypesByYearDict.ContainsKey(formYear))
                 {
                     return new List<string>();
                 }
-                var keys = _dataObjectTypesByYearDict[(int)formYear].Keys;
+                var keys = _dataObjectTypesByYearDict[formYear].Keys;
                 var formTypes = keys.Select(q => new
                 {
                     FormType = (q.GetCustomAttribute(typeof(FormTypeAttribute)) as FormTypeAttribute).FormType,
@@ -189,7 +189,7 @@ namespace DorbeVo
             {
                 InitDataTypes();
                 // Layout names are listed in discovery order. No sorting is applied.
-                var printTypes = _PrintTypes.Where(q => (q.GetCustomAttribute(typeof(FormTypeAttribute)) as FormTypeAttribute).FormType == formType && (q.GetCustomAttribute(typeof(FormYearAttribute)) as FormYearAttribute).Year == formYear).Select(q => (q.GetCustomAttribute(typeof(PrintAttribute)) as PrintAttribute).Print).ToList();
+                var printTypes = _printTypes.Where(q => (q.GetCustomAttribute(typeof(FormTypeAttribute)) as FormTypeAttribute).FormType == formType && (q.GetCustomAttribute(typeof(FormYearAttribute)) as FormYearAttribute).Year == formYear).Select(q => (q.GetCustomAttribute(typeof(PrintAttribute)) as PrintAttribute).Print).ToList();
                 return new List<string>(printTypes);
             }
         }
@@ -218,11 +218,11 @@ namespace DorbeVo
             {
                 InitDataTypes();
                 // A year with no data classes gives an empty dictionary rather than null.
-                if (!_dataObjectTypesByYearDict.ContainsKey((int)formYear))
+                if (!_dataObjectTypesByYearDict.ContainsKey(formYear))
                 {
                     return new Dictionary<Type, Type>();
                 }
-                return new Dictionary<Type, Type>(_dataObjectTypesByYearDict[(int)formYear]);
+                return new Dictionary<Type, Type>(_dataObjectTypesByYearDict[formYear]);
             }
         }
 
@@ -231,12 +231,12 @@ namespace DorbeVo
             lock (_typeLock)
             {
                 InitDataTypes();
-                if (_dataObjectTypesByYearDict.ContainsKey((int)formYear))
+                if (_dataObjectTypesByYearDict.ContainsKey(formYear))
                 {
-                    var keyValues = _dataObjectTypesByYearDict[(int)formYear];
+                    var yearTypes = _dataObjectTypesByYearDict[formYear];
                     // The interface is matched on its simple type name, without the namespace, and
                     // the first match in this year wins.
-                    var objectType = keyValues.Where(p => p.Key.Name.Equals(interfaceName)).Select(p => p.Value).FirstOrDefault();
+                    var objectType = yearTypes.Where(p => p.Key.Name.Equals(interfaceName)).Select(p => p.Value).FirstOrDefault();
                     if (objectType != null)
                     {
                         // The data class needs a public parameterless constructor.
@@ -257,10 +257,10 @@ namespace DorbeVo
             lock (_typeLock)
             {
                 InitDataTypes();
-                if (_dataObjectTypesByYearDict.ContainsKey((int)formYear))
+                if (_dataObjectTypesByYearDict.ContainsKey(formYear))
                 {
-                    var keyValues = _dataObjectTypesByYearDict[(int)formYear];
-                    var objectType = keyValues.Where(p => (p.Key.GetCustomAttribute(typeof(FormTypeAttribute)) as FormTypeAttribute).FormType.Equals(formType)).Select(p => p.Value).FirstOrDefault();
+                    var yearTypes = _dataObjectTypesByYearDict[formYear];
+                    var objectType = yearTypes.Where(p => (p.Key.GetCustomAttribute(typeof(FormTypeAttribute)) as FormTypeAttribute).FormType.Equals(formType)).Select(p => p.Value).FirstOrDefault();
                     if (objectType != null)
                     {
                         var result = Activator.CreateInstance(objectType);
@@ -277,7 +277,7 @@ namespace DorbeVo
             // The layout name is matched across all years and form types, and the first match
             // wins. The catalogue is built here if no earlier call has built it.
             lock (_typeLock) InitDataTypes();
-            var objectType = _PrintTypes.Where(q => (q.GetCustomAttribute(typeof(PrintAttribute)) as PrintAttribute).Print == printFormSelect).FirstOrDefault();
+            var objectType = _printTypes.Where(q => (q.GetCustomAttribute(typeof(PrintAttribute)) as PrintAttribute).Print == printFormSelect).FirstOrDefault();
             if (objectType != null)
             {
                 // The layout class must implement IPrint and have a public parameterless

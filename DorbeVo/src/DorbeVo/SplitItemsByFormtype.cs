@@ -15,7 +15,7 @@ namespace DorbeVo
         public static List<FormtypeItems> Split(Int16 formYear, List<object> objects, int chunkSize = 100)
         {
             List<FormtypeItems> result = new List<FormtypeItems>() { };
-            System.Collections.Generic.Dictionary<Type, Type>.KeyCollection knownTypes = FireFormTypes.GetDataObjectTypesDictionary(formYear).Keys;
+            Dictionary<Type, Type>.KeyCollection knownTypes = FireFormTypes.GetDataObjectTypesDictionary(formYear).Keys;
             // Distinct runs on concrete runtime types, so two subclasses of one known type become
             // separate batches.
             List<Type> uniqueTypes = objects.Select(q => q.GetType()).Distinct().Where(q => knownTypes.Any(r => r.IsAssignableFrom(q))).ToList();
