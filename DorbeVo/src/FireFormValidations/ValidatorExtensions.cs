@@ -60,14 +60,14 @@ namespace FireFormValidations
 
         public static bool IsValidProvince(this string value)
         {
-            string stateRegex = "^(AB|BC|MB|NB|NL|NS|NT|NU|ON|PE|QC|SK|YT)$";
+            string provinceRegex = "^(AB|BC|MB|NB|NL|NS|NT|NU|ON|PE|QC|SK|YT)$";
 
             if (value == null)
             {
-                return Regex.IsMatch(string.Empty, stateRegex);
+                return Regex.IsMatch(string.Empty, provinceRegex);
             }
 
-            return Regex.IsMatch(value.ToUpper(), stateRegex);
+            return Regex.IsMatch(value.ToUpper(), provinceRegex);
         }
 
         public static bool IsValidCountry(this string value)
@@ -182,8 +182,8 @@ namespace FireFormValidations
                 "A","H","M","Q","X", "F", "R"
             };
             // Compares case-insensitively against the allowed one-letter codes.
-            var salesTaxExists = Array.Exists(payerKinds, element => element == value.ToUpper());
-            if (salesTaxExists)
+            var isSupported = Array.Exists(payerKinds, element => element == value.ToUpper());
+            if (isSupported)
             {
                 return true;
             }
@@ -194,12 +194,12 @@ namespace FireFormValidations
         {
             if (value == null) return false;
 
-            string[] payerKinds = new string[]
+            string[] employerKinds = new string[]
             {
                 "F","S","T","Y","N"
             };
-            var salesTaxExists = Array.Exists(payerKinds, element => element == value.ToUpper());
-            if (salesTaxExists)
+            var isSupported = Array.Exists(employerKinds, element => element == value.ToUpper());
+            if (isSupported)
             {
                 return true;
             }
