@@ -237,7 +237,7 @@ namespace LanviLor
       /// Static, so fills and saves are serialized across all Generate instances, not just this
       /// one.
       /// </summary>
-      static object _ApplyDataToPageLock = new object();
+      static object _applyDataToPageLock = new object();
 
       /// <summary>
       /// Fills one copy of the template with a single record and flattens it to a temp file. Each
@@ -245,7 +245,7 @@ namespace LanviLor
       /// </summary>
       public void ApplyDataToPage(List<FieldData> data)
       {
-         lock (_ApplyDataToPageLock) // can't be done in parallel!
+         lock (_applyDataToPageLock) // can't be done in parallel!
          {
             var fillFormStream = new MemoryStream();
 
@@ -290,7 +290,7 @@ namespace LanviLor
             var fields = pdfStamper.AcroFields.Fields;
             foreach (KeyValuePair<string, AcroFields.Item> field in fields)
             {
-               string key = field.Key.ToString();
+               string key = field.Key;
 
                // A field named like "Ssn[4]" gets only character 4 of the string value of "Ssn".
                // For "123456789" it gets "5". The base name is the text before the first "[", and
@@ -353,17 +353,17 @@ namespace LanviLor
                   float y2 = (pageSize.Height / 4.0f) * 2.0f;
                   float y3 = (pageSize.Height / 4.0f) * 3.0f;
 
-                  PdfContentByte content_byte = pdfStamper.GetOverContent(i);
+                  PdfContentByte contentByte = pdfStamper.GetOverContent(i);
 
-                  Font ExFont = FontFactory.GetFont("HELVETICA", 82);
-                  Phrase myText = new Phrase("DRAFT DRAFT", ExFont);
+                  Font watermarkFont = FontFactory.GetFont("HELVETICA", 82);
+                  Phrase watermarkText = new Phrase("DRAFT DRAFT", watermarkFont);
                   PdfGState gState = new PdfGState();
                   gState.FillOpacity = 0.2f;
-                  content_byte.SetGState(gState);
+                  contentByte.SetGState(gState);
 
-                  ColumnText.ShowTextAligned(content_byte, Element.ALIGN_CENTER, myText, x, y1, 25);
-                  ColumnText.ShowTextAligned(content_byte, Element.ALIGN_CENTER, myText, x, y2, 25);
-                  ColumnText.ShowTextAligned(content_byte, Element.ALIGN_CENTER, myText, x, y3, 25);
+                  ColumnText.ShowTextAligned(contentByte, Element.ALIGN_CENTER, watermarkText, x, y1, 25);
+                  ColumnText.ShowTextAligned(contentByte, Element.ALIGN_CENTER, watermarkText, x, y2, 25);
+                  ColumnText.ShowTextAligned(contentByte, Element.ALIGN_CENTER, watermarkText, x, y3, 25);
                }
             }
 
@@ -380,7 +380,7 @@ namespace LanviLor
       /// </summary>
       public void Save(string pathToOutputPdf)
       {
-         lock (_ApplyDataToPageLock)
+         lock (_applyDataToPageLock)
          {
             Document document = new Document();
             var outputStream = new FileStream(pathToOutputPdf, FileMode.OpenOrCreate);
@@ -432,13 +432,13 @@ namespace LanviLor
 
          // Positions of the first widget: page, llx, lly, urx, ury; so w and h are its width and
          // height.
-         float[] value = fields.GetFieldPositions(name); // positions
-         float w = value[3] - value[1];
-         float h = value[4] - value[2];
+         float[] positions = fields.GetFieldPositions(name);
+         float w = positions[3] - positions[1];
+         float h = positions[4] - positions[2];
 
          string fieldValue = GetFieldValue(fields, field);
 
-         iTextSharp.text.Font font = FontFactory.GetFont(fontName, fontSize);
+         Font font = FontFactory.GetFont(fontName, fontSize);
          BaseFont baseFont = font.GetCalculatedBaseFont(false);
 
          var x = baseFont.GetAscentPoint(fieldValue, fontSize);
@@ -512,17 +512,17 @@ namespace LanviLor
             string val = string.Empty;
             if (((FieldDataDecimal)field).Value.HasValue)
             {
-               decimal dec_val = ((FieldDataDecimal)field).Value.Value;
+               decimal decimalValue = ((FieldDataDecimal)field).Value.Value;
 
                // Two decimals, negatives in parentheses: -12.5 gives "(12.50)", 3 gives "3.00".
                // The decimal separator follows the current culture.
-               if (dec_val < decimal.Zero) // negative values are printed in "(" and ")"
+               if (decimalValue < decimal.Zero) // negative values are printed in "(" and ")"
                {
-                  val = String.Format("({0:0.00})", (dec_val * decimal.MinusOne)); // make it absolute..
+                  val = String.Format("({0:0.00})", (decimalValue * decimal.MinusOne)); // make it absolute..
                }
                else
                {
-                  val = String.Format("{0:0.00}", dec_val);
+                  val = String.Format("{0:0.00}", decimalValue);
                }
             }
             Value = val;

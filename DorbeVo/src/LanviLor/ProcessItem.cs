@@ -8,7 +8,7 @@ namespace LanviLor
     /// </summary>
     internal class ProcessItem
     {
-        public int Page { get; set; }
+        public int Index { get; set; }
         public string PdfFilename { get; set; }
         public List<string> ImageFilenames
         {

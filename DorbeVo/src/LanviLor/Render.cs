@@ -88,8 +88,8 @@ namespace LanviLor
             for (var i = 0;  i < _sourcePdfFiles.Count; i++) {
                 // The key is the file's index in the list, so sorting by key later restores the
                 // caller's file order despite parallel completion.
-                var item = new ProcessItem {Page = (int) i, PdfFilename = _sourcePdfFiles[i] };
-                dict.Add(item.Page, item);
+                var item = new ProcessItem {Index = i, PdfFilename = _sourcePdfFiles[i] };
+                dict.Add(item.Index, item);
             }
             Parallel.ForEach(dict, q =>
             {
@@ -115,12 +115,12 @@ namespace LanviLor
             // this when preProcessed is true.
             _sourcePdfFiles.Clear();
 
-            var tempUnorderedFilenames = dict.OrderBy(k => k.Key).Select(k => k.Value.PdfFilename).ToList();
+            var orderedPdfFilenames = dict.OrderBy(k => k.Key).Select(k => k.Value.PdfFilename).ToList();
             // The source PDFs themselves are queued for deletion after printing.
-            _cleanup.AddRange(tempUnorderedFilenames);
+            _cleanup.AddRange(orderedPdfFilenames);
 
-            var upsidedownOrderedFileNameLists = dict.OrderBy(k => k.Key).Select(k => k.Value.ImageFilenames).ToList();
-            foreach (var fileNameList in upsidedownOrderedFileNameLists)
+            var orderedImageFilenameLists = dict.OrderBy(k => k.Key).Select(k => k.Value.ImageFilenames).ToList();
+            foreach (var fileNameList in orderedImageFilenameLists)
             {
                 _sourcePdfFiles.AddRange(fileNameList);
             }
@@ -132,13 +132,13 @@ namespace LanviLor
         public void PrintPdf()
         {
             // All pages sent, starting at one
-            var lst = new List<int>();
+            var pages = new List<int>();
             for (var x = 0; x < _numberOfPages; x++)
             {
-                lst.Add(x + 1);
+                pages.Add(x + 1);
             }
 
-            PrintPdf(lst);
+            PrintPdf(pages);
         }
 
         public void PrintPdf(List<int> pagesToPrint)
@@ -149,11 +149,11 @@ namespace LanviLor
             var changePrinterSettings = new ChangePrinterSettings();
             var output = "";
             // rotation == true => landscape (value = 2) => false = portrait (value = 1)
-            var landscape = _isLandscape ? 2L : 1L;
+            var orientation = _isLandscape ? 2 : 1;
             var paperOrient = changePrinterSettings.GetPrinterOrientation(printerName, out output);
-            if (paperOrient != landscape)
+            if (paperOrient != orientation)
             {
-                changePrinterSettings.SetPrinterOrientation(printerName, (int)landscape, out output);
+                changePrinterSettings.SetPrinterOrientation(printerName, orientation, out output);
             }
             var pd = new PrintDocument();
             _pagesToPrint.Clear();
@@ -249,13 +249,13 @@ namespace LanviLor
             var pb = new PrinterBounds(e);
             var bounds = pb.Bounds;
             var hardMarginLeftRaw = pb.HardMarginLeftRaw;
-            var hardmarginTopRaw = pb.HardMarginTopRaw;
+            var hardMarginTopRaw = pb.HardMarginTopRaw;
 
             float dpi = _pdfToImg.Dpi.Value;
             // Converts printer hard margins from printer dots to bitmap pixels; e.g. 18 dots at
             // 600 DPI become 9 pixels at 300 DPI.
             var bmpHardMarginLeft = (int)(hardMarginLeftRaw / (pb.DpiX / dpi));
-            var bmpHardMarginTop = (int)(hardmarginTopRaw / (pb.DpiY / dpi));
+            var bmpHardMarginTop = (int)(hardMarginTopRaw / (pb.DpiY / dpi));
 
             // Does not work with landscape PDFs
             var widthInch = (img.Width - bmpHardMarginLeft) * 100 / dpi;
@@ -265,12 +265,12 @@ namespace LanviLor
             // trimmed image fits inside the printable area.
             var destRect = new RectangleF(_offset.X, _offset.Y, widthInch - 2 - _pixelSizeOffset.X, heightInch - 2 - _pixelSizeOffset.Y);
             // Trim size comes from the PDF page size in pixels, not from the rendered bitmap size.
-            var normApp = TrimImage(img, bmpHardMarginLeft, bmpHardMarginTop, ptSize.X, ptSize.Y);
+            var trimmedImage = TrimImage(img, bmpHardMarginLeft, bmpHardMarginTop, ptSize.X, ptSize.Y);
 
-            e.Graphics.DrawImage(normApp, destRect);
+            e.Graphics.DrawImage(trimmedImage, destRect);
 
             img.Dispose();
-            normApp.Dispose();
+            trimmedImage.Dispose();
 
             // Stops the job once every requested page has been consumed.
             e.HasMorePages = _pagesToPrint.Count > 0;
@@ -328,14 +328,14 @@ namespace LanviLor
         private bool IsLegal(Point point)
         {
             // Legal is 14 x 8.5 inch, an aspect ratio of ~1.65
-            double ar;
+            double aspectRatio;
             // square up function
             if (point.X > point.Y)
-                ar = (double)point.X / point.Y;
+                aspectRatio = (double)point.X / point.Y;
             else
-                ar = (double)point.Y / point.X;
+                aspectRatio = (double)point.Y / point.X;
 
-            return ar > 1.64 && ar < 1.66;
+            return aspectRatio > 1.64 && aspectRatio < 1.66;
         }
 
         private void SetLicense()
