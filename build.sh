@@ -34,7 +34,7 @@ case "${1:-}" in
     exit $status
     ;;
   example)
-    start_sql_server --script 007_DorbeVoForms2025/sql/Schema2025.sql
+    start_sql_server --script Forms2025/sql/Schema2025.sql
     mono bin/Example.exe
     ;;
 esac
