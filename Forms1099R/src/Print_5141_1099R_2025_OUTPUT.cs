@@ -33,10 +33,10 @@ namespace LanviLor.Forms2025
         /// <returns>List of operable form data model</returns>
         public List<I_1099_R> ExtractOperableItems(List<object> objects)
         {
-            var SupportedType = typeof(I_1099_R);
+            var supportedType = typeof(I_1099_R);
             // Items that do not implement I_1099_R are dropped silently. The empty check in the
             // callers then rejects a list with nothing left.
-            return objects.Where(q => SupportedType.IsAssignableFrom(q.GetType())).Select(q=>(I_1099_R)q).ToList();
+            return objects.Where(q => supportedType.IsAssignableFrom(q.GetType())).Select(q=>(I_1099_R)q).ToList();
 
         }
 
@@ -52,17 +52,17 @@ namespace LanviLor.Forms2025
             if (printFormData.Count == 0)
                 throw new Exception("No printable forms found");
 
-            var FormsData = new List<List<FieldData>>();
+            var formsData = new List<List<FieldData>>();
             foreach (I_1099_R form in printFormData)
             {    
                 var typedForm = form as _1099_R;
 
                 List<FieldData> fields = typedForm.ToFieldData();
-                FormsData.Add(fields);
+                formsData.Add(fields);
             }
 
             //Move list of fields to print form objcet and set page by page
-            var printingData = FillFormsData(FormsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage), parameters.DefaultData);
+            var printingData = FillFormsData(formsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage), parameters.DefaultData);
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             Stream source = assembly.GetManifestResourceStream(RESOURCE_NAME);
@@ -90,17 +90,17 @@ namespace LanviLor.Forms2025
             if (printFormData.Count == 0)
                 throw new Exception("No printable forms found");
 
-            var FormsData = new List<List<FieldData>>();
+            var formsData = new List<List<FieldData>>();
             foreach (I_1099_R form in printFormData)
             {    
                 var typedForm = form as _1099_R;
 
                 List<FieldData> fields = typedForm.ToFieldData();
-                FormsData.Add(fields);
+                formsData.Add(fields);
             }
 
             //Move list of fields to print form objcet and set page by page
-            var printingData = FillFormsData(FormsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage), parameters.DefaultData);
+            var printingData = FillFormsData(formsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage), parameters.DefaultData);
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             Stream source = assembly.GetManifestResourceStream(RESOURCE_NAME);
@@ -132,17 +132,17 @@ namespace LanviLor.Forms2025
             // form repeated in every slot.
             if(sameRecipientPerPage)
             {
-                foreach(var recepientFormData in data)
+                foreach(var recipientFormData in data)
                 {
-                    var recepinetPageData = new List<FieldData>();
+                    var recipientPageData = new List<FieldData>();
                     for(var i = 1; i <= numberOfFormsPerPage; i++)
                     {
-                        foreach(var formData in recepientFormData)
+                        foreach(var formData in recipientFormData)
                         {
                             // Clone before renaming. The same source fields are reused for every
                             // slot, so renaming in place would stack suffixes, turning "#1" into
                             // "#12".
-                            var newFormData = (FieldData)formData.Clone();
+                            var newFormData = formData.Clone();
 
                             // Only names containing "#" belong to a slot, and the slot number is
                             // appended: "Amount#" becomes "Amount#1" and "Amount#2". Other names
@@ -150,32 +150,32 @@ namespace LanviLor.Forms2025
                             if(newFormData.Name.Contains("#"))
                                 newFormData.Name += i;
                             
-                            recepinetPageData.Add(newFormData);
+                            recipientPageData.Add(newFormData);
                         }
 
                         // Only defaults whose name ends with this slot's number go with it, so
                         // each default appears once on the page.
                         if(defaultData.Count > 0)
-                            recepinetPageData.AddRange(defaultData.Where(q => q.Name.EndsWith(i.ToString())));
+                            recipientPageData.AddRange(defaultData.Where(q => q.Name.EndsWith(i.ToString())));
                     }
-                    res.Add(recepinetPageData);
+                    res.Add(recipientPageData);
                 }
 
             }
             else
             {
                 int formNo = 1;
-                var recepinetPageData = new List<FieldData>();
-                foreach(var recepientFormData in data)
+                var recipientPageData = new List<FieldData>();
+                foreach(var recipientFormData in data)
                 {
-                    foreach(var formData in recepientFormData)
+                    foreach(var formData in recipientFormData)
                     {
-                        var newFormData = (FieldData)formData.Clone();
+                        var newFormData = formData.Clone();
 
                         if(newFormData.Name.Contains("#"))
                             newFormData.Name += formNo;
                             
-                        recepinetPageData.Add(newFormData);
+                        recipientPageData.Add(newFormData);
                     }
 
                     if(defaultData.Count > 0)
@@ -183,24 +183,24 @@ namespace LanviLor.Forms2025
                         // Only defaults whose name ends with the current slot number go with this
                         // form. For example, slot 2 takes "Code2" but not "Code1".
                         var formBasedData = defaultData.Where(q => q.Name.EndsWith(formNo.ToString())).ToList();
-                        recepinetPageData.AddRange(formBasedData);
+                        recipientPageData.AddRange(formBasedData);
                     }
 
                     // When the page is full, emit it and restart the numbering. formNo is set to 0
                     // because the increment below brings it back to 1.
                     if(formNo >= numberOfFormsPerPage)
                     {
-                        res.Add(recepinetPageData);
+                        res.Add(recipientPageData);
                         formNo = 0;
-                        recepinetPageData = new List<FieldData>();
+                        recipientPageData = new List<FieldData>();
                     }
                     formNo++;
                 }
 
                 // Flush the last, partly filled page. With three recipients, the pages are {1,2}
                 // and {3}, and the second page has only slot 1 filled.
-                if(recepinetPageData.Count > 0)
-                    res.Add(recepinetPageData);
+                if(recipientPageData.Count > 0)
+                    res.Add(recipientPageData);
 
             }
 

@@ -33,10 +33,10 @@ namespace LanviLor.Forms2025
         /// <returns>List of operable form data model</returns>
         public List<I_1099_R> ExtractOperableItems(List<object> objects)
         {
-            var SupportedType = typeof(I_1099_R);
+            var supportedType = typeof(I_1099_R);
             // Objects that are not I_1099_R are dropped without error, and the callers then reject
             // a list left empty.
-            return objects.Where(q => SupportedType.IsAssignableFrom(q.GetType())).Select(q=>(I_1099_R)q).ToList();
+            return objects.Where(q => supportedType.IsAssignableFrom(q.GetType())).Select(q=>(I_1099_R)q).ToList();
 
         }
 
@@ -52,17 +52,17 @@ namespace LanviLor.Forms2025
             if (printFormData.Count == 0)
                 throw new Exception("No printable forms found");
 
-            var FormsData = new List<List<FieldData>>();
+            var formsData = new List<List<FieldData>>();
             foreach (I_1099_R form in printFormData)
             {    
                 var typedForm = form as _1099_R;
 
                 List<FieldData> fields = typedForm.ToFieldData();
-                FormsData.Add(fields);
+                formsData.Add(fields);
             }
 
             //Move list of fields to print form objcet and set page by page
-            var printingData = FillFormsData(FormsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage), parameters.DefaultData);
+            var printingData = FillFormsData(formsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage), parameters.DefaultData);
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             Stream source = assembly.GetManifestResourceStream(RESOURCE_NAME);
@@ -90,17 +90,17 @@ namespace LanviLor.Forms2025
             if (printFormData.Count == 0)
                 throw new Exception("No printable forms found");
 
-            var FormsData = new List<List<FieldData>>();
+            var formsData = new List<List<FieldData>>();
             foreach (I_1099_R form in printFormData)
             {    
                 var typedForm = form as _1099_R;
 
                 List<FieldData> fields = typedForm.ToFieldData();
-                FormsData.Add(fields);
+                formsData.Add(fields);
             }
 
             //Move list of fields to print form objcet and set page by page
-            var printingData = FillFormsData(FormsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage), parameters.DefaultData);
+            var printingData = FillFormsData(formsData, FORMS_PER_PAGE, (parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage), parameters.DefaultData);
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             Stream source = assembly.GetManifestResourceStream(RESOURCE_NAME);
@@ -132,46 +132,46 @@ namespace LanviLor.Forms2025
             // the same pages as the other, adding only the default fields ending in "1".
             if(sameRecipientPerPage)
             {
-                foreach(var recepientFormData in data)
+                foreach(var recipientFormData in data)
                 {
-                    var recepinetPageData = new List<FieldData>();
+                    var recipientPageData = new List<FieldData>();
                     for(var i = 1; i <= numberOfFormsPerPage; i++)
                     {
-                        foreach(var formData in recepientFormData)
+                        foreach(var formData in recipientFormData)
                         {
                             // Clone before renaming so that the caller's field objects are not
                             // modified.
-                            var newFormData = (FieldData)formData.Clone();
+                            var newFormData = formData.Clone();
 
                             // Only names containing "#" are slot fields and get the slot number
                             // appended, as "Amount#" to "Amount#1". Others keep their name.
                             if(newFormData.Name.Contains("#"))
                                 newFormData.Name += i;
                             
-                            recepinetPageData.Add(newFormData);
+                            recipientPageData.Add(newFormData);
                         }
 
                         if(defaultData.Count > 0)
-                            recepinetPageData.AddRange(defaultData.Where(q => q.Name.EndsWith(i.ToString())));
+                            recipientPageData.AddRange(defaultData.Where(q => q.Name.EndsWith(i.ToString())));
                     }
-                    res.Add(recepinetPageData);
+                    res.Add(recipientPageData);
                 }
 
             }
             else
             {
                 int formNo = 1;
-                var recepinetPageData = new List<FieldData>();
-                foreach(var recepientFormData in data)
+                var recipientPageData = new List<FieldData>();
+                foreach(var recipientFormData in data)
                 {
-                    foreach(var formData in recepientFormData)
+                    foreach(var formData in recipientFormData)
                     {
-                        var newFormData = (FieldData)formData.Clone();
+                        var newFormData = formData.Clone();
 
                         if(newFormData.Name.Contains("#"))
                             newFormData.Name += formNo;
                             
-                        recepinetPageData.Add(newFormData);
+                        recipientPageData.Add(newFormData);
                     }
 
                     if(defaultData.Count > 0)
@@ -179,24 +179,24 @@ namespace LanviLor.Forms2025
                         // Only defaults whose name ends in the current slot number are added, and
                         // with one slot that number is always "1".
                         var formBasedData = defaultData.Where(q => q.Name.EndsWith(formNo.ToString())).ToList();
-                        recepinetPageData.AddRange(formBasedData);
+                        recipientPageData.AddRange(formBasedData);
                     }
 
                     // With one form per page the page is full after every recipient. Resetting to
                     // 0 lets the increment below restore formNo to 1.
                     if(formNo >= numberOfFormsPerPage)
                     {
-                        res.Add(recepinetPageData);
+                        res.Add(recipientPageData);
                         formNo = 0;
-                        recepinetPageData = new List<FieldData>();
+                        recipientPageData = new List<FieldData>();
                     }
                     formNo++;
                 }
 
                 // Adds a partly filled last page. With one slot, every page has already been added
                 // in the loop.
-                if(recepinetPageData.Count > 0)
-                    res.Add(recepinetPageData);
+                if(recipientPageData.Count > 0)
+                    res.Add(recipientPageData);
 
             }
 
