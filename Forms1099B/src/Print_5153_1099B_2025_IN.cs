@@ -29,9 +29,8 @@ namespace LanviLor.Forms2025
         /// </summary>
         public List<I_1099_B> ExtractOperableItems(List<object> objects)
         {
-            Type T = typeof(I_1099_B);
-            var operableItems = objects.Where(q => T.IsAssignableFrom(q.GetType())).Select(q => (I_1099_B)q).ToList();
-            return operableItems;
+            Type supportedType = typeof(I_1099_B);
+            return objects.Where(q => supportedType.IsAssignableFrom(q.GetType())).Select(q => (I_1099_B)q).ToList();
         }
 
         public Stream PrintToPDF(List<object> forms, PrintParameters parameters)
@@ -52,10 +51,10 @@ namespace LanviLor.Forms2025
                 inputData.Add(data);
             }
             // Main form
-            var filledData = FillFormsData(inputData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage ? true : false, parameters.DefaultData);
+            var filledData = FillFormsData(inputData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
             
-            Assembly assembley = Assembly.GetExecutingAssembly();
-            Stream stream = assembley.GetManifestResourceStream(RESOURCE_NAME);
+            Assembly assembly = Assembly.GetExecutingAssembly();
+            Stream stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
             Generate fieldGenerator = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
             foreach (var pageData in filledData)
             {
@@ -92,10 +91,10 @@ namespace LanviLor.Forms2025
                 inputData.Add(data);
             }
             // Main form
-            var filledData = FillFormsData(inputData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage ? true : false, parameters.DefaultData);        
+            var filledData = FillFormsData(inputData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);        
 
-            Assembly assembley = Assembly.GetExecutingAssembly();
-            Stream stream = assembley.GetManifestResourceStream(RESOURCE_NAME);
+            Assembly assembly = Assembly.GetExecutingAssembly();
+            Stream stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
             Generate fieldGenerator = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
             foreach (var pageData in filledData)
             {
@@ -118,7 +117,7 @@ namespace LanviLor.Forms2025
             // One recipient per page: every slot on a record's page repeats that record. With one
             // slot per page both branches give one page per record, each with the defaults ending
             // in "1".
-            if (sameRecipientPerPage == true) 
+            if (sameRecipientPerPage) 
             {
                 foreach (var pageData in data)
                 {

@@ -10,7 +10,7 @@ using DorbeVo;
 namespace LanviLor.Forms2025
 {
 	[FormType("1099-B")]
-	[FormYear((short)2025)]
+	[FormYear(2025)]
 	[Print("5153-1099B-2025-OUTPUT.pdf")]
 	public class Print_5153_1099B_2025_OUTPUT : IPrint, IPhysicalPrint
 	{
@@ -26,10 +26,9 @@ namespace LanviLor.Forms2025
 		{
 			
 			Type typeOfObject = typeof(I_1099_B);
-			List<I_1099_B> operableItems = objects
+			return objects
 				.Where(q => typeOfObject.IsAssignableFrom(q.GetType()))
 				.Select(q => (I_1099_B)q).ToList();
-			return operableItems;
 		}
 
 		public Stream PrintToPDF(List<object> forms, PrintParameters parameters)
@@ -37,17 +36,17 @@ namespace LanviLor.Forms2025
 
 			List<I_1099_B> operableForms = ExtractOperableItems(forms);
 			if (operableForms.Count == 0) throw new Exception("No printable forms found");
-			List<List<FieldData>> allFieldDatas = new List<List<FieldData>>();
+			List<List<FieldData>> formsData = new List<List<FieldData>>();
 			foreach (I_1099_B form in operableForms)
 			{
 				// Items must be _1099_B; the as-cast yields null for any other I_1099_B
 				// implementation.
-				_1099_B _1099_bForm = form as _1099_B;
-				List<FieldData> fieldDatas = _1099_bForm.ToFieldData();
-				allFieldDatas.Add(fieldDatas);
+				_1099_B typedForm = form as _1099_B;
+				List<FieldData> fields = typedForm.ToFieldData();
+				formsData.Add(fields);
 			}
 
-			List<List<FieldData>> printData = FillFormsData(allFieldDatas, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
+			List<List<FieldData>> printData = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
 			var asm = Assembly.GetExecutingAssembly();
 			Stream fileStream = asm.GetManifestResourceStream(RESOURCE_NAME);
@@ -72,15 +71,15 @@ namespace LanviLor.Forms2025
 
 			List<I_1099_B> operableForms = ExtractOperableItems(forms);
 			if (operableForms.Count == 0) throw new Exception("No printable forms found");
-			List<List<FieldData>> allFieldDatas = new List<List<FieldData>>();
+			List<List<FieldData>> formsData = new List<List<FieldData>>();
 			foreach (I_1099_B form in operableForms)
 			{
-				_1099_B _1099_bForm = form as _1099_B;
-				List<FieldData> fieldDatas = _1099_bForm.ToFieldData();
-				allFieldDatas.Add(fieldDatas);
+				_1099_B typedForm = form as _1099_B;
+				List<FieldData> fields = typedForm.ToFieldData();
+				formsData.Add(fields);
 			}
 
-			List<List<FieldData>> printData = FillFormsData(allFieldDatas, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
+			List<List<FieldData>> printData = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 			//Render the PDF document
 			var asm = Assembly.GetExecutingAssembly();
 			Stream fileStream = asm.GetManifestResourceStream(RESOURCE_NAME);
@@ -91,8 +90,8 @@ namespace LanviLor.Forms2025
 			}
 
 			List<string> tempFiles = doc.SaveToFiles();
-			Render printDocument = new Render(tempFiles, parameters.PrePrintedOffset, parameters.PrePrintedSizeOffset);
-			printDocument.PrintPdf();
+			Render render = new Render(tempFiles, parameters.PrePrintedOffset, parameters.PrePrintedSizeOffset);
+			render.PrintPdf();
 		}
 
 		/// <summary>
@@ -113,9 +112,9 @@ namespace LanviLor.Forms2025
 					{
 						foreach (FieldData field in form)
 						{
-							FieldData tmp = field.Clone();
-							if (tmp.Name.Contains("#")) tmp.Name += i.ToString();
-							page.Add(tmp);
+							FieldData newField = field.Clone();
+							if (newField.Name.Contains("#")) newField.Name += i.ToString();
+							page.Add(newField);
 						}
 						// Only defaults whose name ends with this slot number are appended, so a
 						// page carries each default once.

@@ -12,15 +12,14 @@ namespace LanviLor.Forms2025
     /// Ties this printer to 2025 1099-B forms and to the named template. The template bytes come
     /// from the manifest resource named by RESOURCE_NAME.
     /// </summary>
-    [DorbeVo.FormTypeAttribute("1099-B")]
-    [DorbeVo.FormYearAttribute((Int16)2025)]
-    [DorbeVo.PrintAttribute("5154-1099B-2025-Backer.pdf")]
+    [FormTypeAttribute("1099-B")]
+    [FormYearAttribute(2025)]
+    [PrintAttribute("5154-1099B-2025-Backer.pdf")]
     public class Print_5154_1099B_2025_Backer : IPrint, IPhysicalPrint
     {
         public const string RESOURCE_NAME = "333a4cf0-a347-4bb9-a319-4374dfa5329c";
         /// <summary>
-        /// Must stay equal to the count passed to FillFormsData in PrintToPDF and Print, which both
-        /// pass 1.
+        /// Slots per template page, the count that PrintToPDF and Print pass to FillFormsData.
         /// </summary>
         public const int FORMS_PER_PAGE = 1;
 
@@ -32,33 +31,32 @@ namespace LanviLor.Forms2025
         public List<I_1099_B> ExtractOperableItems(List<object> objects)
         {
             var interfaceType = typeof(I_1099_B);
-            var copies = objects.Where(q => interfaceType.IsAssignableFrom(q.GetType())).Select(q => ((I_1099_B)q)).ToList();
-            return copies;
+            return objects.Where(q => interfaceType.IsAssignableFrom(q.GetType())).Select(q => (I_1099_B)q).ToList();
         }
 
 
         public System.IO.Stream PrintToPDF(List<object> forms, PrintParameters parameters)
         {
-            var _1099Bs = ExtractOperableItems(forms);
+            var operableForms = ExtractOperableItems(forms);
             // Thrown before the template is loaded or a temporary file is made, so an empty or
             // unrelated list produces no output.
-            if (_1099Bs.Count == 0)
+            if (operableForms.Count == 0)
             {
                 throw new Exception("No printable forms found");
             }
 
-            var _1099BFormData = new List<List<FieldData>>();
+            var formsData = new List<List<FieldData>>();
 
-            foreach (var _1099B_ in _1099Bs)
+            foreach (var form in operableForms)
             {
-                _1099_B _1099B = _1099B_ as _1099_B;
-                var data = _1099B.ToFieldData();
-                _1099BFormData.Add(data);
+                _1099_B typedForm = form as _1099_B;
+                var data = typedForm.ToFieldData();
+                formsData.Add(data);
             }
 
             // Yields one field list per page. Each list is applied to the template as a separate
             // page.
-            var dataList = FillFormsData(_1099BFormData, 1, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
+            var dataList = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             // GetManifestResourceStream returns null when no resource has this name.
@@ -90,22 +88,22 @@ namespace LanviLor.Forms2025
 
         public void Print(List<object> forms, PrintParameters parameters)
         {
-            var _1099Bs = ExtractOperableItems(forms);
-            if (_1099Bs.Count == 0)
+            var operableForms = ExtractOperableItems(forms);
+            if (operableForms.Count == 0)
             {
                 throw new Exception("No printable forms found");
             }
 
-            var _1099BFormData = new List<List<FieldData>>();
+            var formsData = new List<List<FieldData>>();
 
-            foreach (var _1099B_ in _1099Bs)
+            foreach (var form in operableForms)
             {
-                _1099_B _1099B = _1099B_ as _1099_B;
-                var data = _1099B.ToFieldData();
-                _1099BFormData.Add(data);
+                _1099_B typedForm = form as _1099_B;
+                var data = typedForm.ToFieldData();
+                formsData.Add(data);
             }
 
-            var dataList = FillFormsData(_1099BFormData, 1, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
+            var dataList = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
 
             Assembly assembly = Assembly.GetExecutingAssembly();
             System.IO.Stream stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
