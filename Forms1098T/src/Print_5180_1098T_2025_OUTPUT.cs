@@ -31,8 +31,7 @@ namespace LanviLor.Forms2025
         public List<I_1098_T> ExtractOperableItems(List<object> objects)
         {
             var targetType = typeof(I_1098_T);
-            var forms = objects.Where(q => targetType.IsAssignableFrom(q.GetType())).Select(q => q as I_1098_T).ToList();
-            return forms;
+            return objects.Where(q => targetType.IsAssignableFrom(q.GetType())).Select(q => q as I_1098_T).ToList();
         }
 
         /// <summary>
@@ -50,8 +49,8 @@ namespace LanviLor.Forms2025
 
             foreach (var form in operableItems)
             {
-                var aForm = form as _1098_T;
-                var formData = aForm.ToFieldData();
+                var typedForm = form as _1098_T;
+                var formData = typedForm.ToFieldData();
                 data.Add(formData);
             }
 
@@ -84,8 +83,8 @@ namespace LanviLor.Forms2025
 
             foreach (var form in operableItems)
             {
-                var aForm = form as _1098_T;
-                var formData = aForm.ToFieldData();
+                var typedForm = form as _1098_T;
+                var formData = typedForm.ToFieldData();
                 data.Add(formData);
             }
 
@@ -123,9 +122,9 @@ namespace LanviLor.Forms2025
                     // the page list.
                     for (var s = 1; s <= numberOfFormsPerPage; s++)
                     {
-                        foreach (var dt in datum)
+                        foreach (var field in datum)
                         {
-                            var copy = dt.Clone();
+                            var copy = field.Clone();
                             if (copy.Name.Contains("#"))
                                 copy.Name += s;
                             list.Add(copy);
@@ -146,9 +145,9 @@ namespace LanviLor.Forms2025
                 List<FieldData> list = new List<FieldData>();
                 foreach (var datum in data)
                 {
-                    foreach (var dt in datum)
+                    foreach (var field in datum)
                     {
-                        var copy = dt.Clone();
+                        var copy = field.Clone();
                         if (copy.Name.Contains("#"))
                             copy.Name += formNo;
                         list.Add(copy);
