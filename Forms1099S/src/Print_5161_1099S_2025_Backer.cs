@@ -14,9 +14,9 @@ namespace LanviLor.Forms2025
     /// pages as a stream and Print sends them to the printer. Both run the same preparation steps
     /// first.
     /// </summary>
-    [FormYear((short)2025)]
+    [FormYear(2025)]
     [FormType("1099-S")]
-    [DorbeVo.Print("5161-1099S-2025-Backer.pdf")]
+    [Print("5161-1099S-2025-Backer.pdf")]
     public class Print_5161_1099S_2025_Backer : IPrint, IPhysicalPrint
     {
         /// <summary>
@@ -40,12 +40,10 @@ namespace LanviLor.Forms2025
             Type interfaceType = typeof(I_1099_S);
 
 
-            List<I_1099_S> forms = objects
+            return objects
               .Where(q => interfaceType.IsAssignableFrom(q.GetType()))
               .Select(q => (I_1099_S)q)
               .ToList();
-
-            return forms;
         }
         public System.IO.Stream PrintToPDF(List<object> forms, PrintParameters parameters)
         {
@@ -79,24 +77,24 @@ namespace LanviLor.Forms2025
 
             // Pages are applied in the order FillFormsData returned them, so the sheet order
             // follows the input order.
-            Generate b = new Generate(resourceStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
+            Generate generator = new Generate(resourceStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
 
             foreach (List<FieldData> pageData in formsPerPage)
             {
-                b.ApplyDataToPage(pageData);
+                generator.ApplyDataToPage(pageData);
             }
 
             // GetTempFileName creates an empty file, which Save then writes over.
-            string tempFOO = System.IO.Path.GetTempFileName();
+            string tempFile = System.IO.Path.GetTempFileName();
 
-            b.Save(tempFOO);
+            generator.Save(tempFile);
 
             // All the bytes are read into memory before the file is deleted, so the returned
             // stream does not depend on the temp file.
-            MemoryStream ms = new MemoryStream(File.ReadAllBytes(tempFOO));
+            MemoryStream ms = new MemoryStream(File.ReadAllBytes(tempFile));
             ms.Position = 0;
 
-            File.Delete(tempFOO);
+            File.Delete(tempFile);
 
             return ms;
 
@@ -128,22 +126,22 @@ namespace LanviLor.Forms2025
             var assembly = Assembly.GetExecutingAssembly();
             var resourceStream = assembly.GetManifestResourceStream(RESOURCE_NAME);
 
-            Generate b = new Generate(resourceStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
+            Generate generator = new Generate(resourceStream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
 
             foreach (List<FieldData> pageData in formsPerPage)
             {
-                b.ApplyDataToPage(pageData);
+                generator.ApplyDataToPage(pageData);
             }
 
             // Unlike PrintToPDF, the pages are written to files, and Render prints from those
             // files.
-            List<string> files = b.SaveToFiles();
+            List<string> files = generator.SaveToFiles();
 
 
-            Render r = new Render(files, parameters.PrePrintedOffset, parameters.PrePrintedSizeOffset);
+            Render render = new Render(files, parameters.PrePrintedOffset, parameters.PrePrintedSizeOffset);
 
             //print the files to default printer.
-            r.PrintPdf();
+            render.PrintPdf();
         }
 
         /// <summary>
@@ -160,18 +158,18 @@ namespace LanviLor.Forms2025
             if (sameRecipientPerPage)
             {
                 // if we are printing the same recipient in each page, we can just duplicate the data for each form in the page mode.
-                foreach (List<FieldData> recipientDatas in data)
+                foreach (List<FieldData> recipientFields in data)
                 {
                     List<FieldData> fillData = new List<FieldData>();
 
                     // Slot numbers start at 1 so they match the suffixes on the template fields.
                     for (int formNo = 1; formNo <= numberOfFormsPerPage; formNo++)
                     {
-                        foreach (FieldData OriginalfieldData in recipientDatas)
+                        foreach (FieldData originalFieldData in recipientFields)
                         {
                             // Cloning leaves the caller's records unchanged when their names get a
                             // suffix, and lets one record carry a different name in each slot.
-                            FieldData fieldData = OriginalfieldData.Clone();
+                            FieldData fieldData = originalFieldData.Clone();
                             // A name containing "#" belongs to one slot and gets the slot number
                             // appended, so "Name#" becomes "Name#2" in slot 2. Names without "#"
                             // go in unchanged.
@@ -195,11 +193,11 @@ namespace LanviLor.Forms2025
                 //we are printing different recipients on the same page.
                 int formNo = 1;
                 List<FieldData> fillData = new List<FieldData>();
-                foreach (List<FieldData> recipientDatas in data)
+                foreach (List<FieldData> recipientFields in data)
                 {
-                    foreach (FieldData OriginalfieldData in recipientDatas)
+                    foreach (FieldData originalFieldData in recipientFields)
                     {
-                        FieldData fieldData = OriginalfieldData.Clone();
+                        FieldData fieldData = originalFieldData.Clone();
                         if (fieldData.Name.Contains("#"))
                         {
                             fieldData.Name = fieldData.Name + formNo;
@@ -211,8 +209,8 @@ namespace LanviLor.Forms2025
                     {
                         // Only the defaults whose name ends with the current slot number are
                         // added, so slot 2 takes names ending in "2".
-                        List<FieldData> DefaultDataFormNumber = defaultData.Where(q => q.Name.EndsWith(formNo.ToString())).ToList();
-                        fillData.AddRange(DefaultDataFormNumber);
+                        List<FieldData> slotDefaults = defaultData.Where(q => q.Name.EndsWith(formNo.ToString())).ToList();
+                        fillData.AddRange(slotDefaults);
                     }
                     if (formNo >= numberOfFormsPerPage)
                     {
