@@ -30,11 +30,10 @@ namespace LanviLor.Forms2025
         
         public List<I_1099_INT> ExtractOperableItems(List<object> objects)
         {
-            var printType = typeof(I_1099_INT);
+            var supportedType = typeof(I_1099_INT);
             // Every element must be non-null, because GetType is called on each. Objects of other
             // types are dropped, not rejected.
-            var operableItems = objects.Where(q => printType.IsAssignableFrom(q.GetType())).Select(q => (I_1099_INT)q).ToList();
-            return operableItems;
+            return objects.Where(q => supportedType.IsAssignableFrom(q.GetType())).Select(q => (I_1099_INT)q).ToList();
         }
 
         public Stream PrintToPDF(List<object> forms, PrintParameters parameters)
@@ -48,21 +47,21 @@ namespace LanviLor.Forms2025
             {
                 // The as cast yields null for any I_1099_INT that is not a _1099_INT, so only
                 // _1099_INT instances are expected.
-                var f = form as _1099_INT;
-                var fd = f.ToFieldData();
-                formsData.Add(fd);
+                var typedForm = form as _1099_INT;
+                var fields = typedForm.ToFieldData();
+                formsData.Add(fields);
             }
             
             // OneRecipientPerPage selects the per-recipient slot loop in FillFormsData. The other
             // kind selects sequential packing.
-            var formMultiPage = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
+            var pages = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
             var assembly = Assembly.GetExecutingAssembly();
             var stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm ? true : false);
-            foreach (var f in formMultiPage)
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
+            foreach (var pageData in pages)
             {
                 
-                generate.ApplyDataToPage(f);
+                generate.ApplyDataToPage(pageData);
             }
             var tempFile = Path.GetTempFileName();
             generate.Save(tempFile);
@@ -82,19 +81,19 @@ namespace LanviLor.Forms2025
             var formsData = new List<List<FieldData>>();
             foreach (var form in operableItems)
             {
-                var f = form as _1099_INT;
-                var fd = f.ToFieldData();
-                formsData.Add(fd);
+                var typedForm = form as _1099_INT;
+                var fields = typedForm.ToFieldData();
+                formsData.Add(fields);
             }
 
-            var formMultiPage = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
+            var pages = FillFormsData(formsData, FORMS_PER_PAGE, parameters.FormKind == PrintParameters.FormKindEnum.OneRecipientPerPage, parameters.DefaultData);
             var assembly = Assembly.GetExecutingAssembly();
             var stream = assembly.GetManifestResourceStream(RESOURCE_NAME);
-            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm ? true : false);
-            foreach (var f in formMultiPage)
+            var generate = new Generate(stream, parameters.IsDraft, parameters.PrintType == PrintParameters.PrintTypeEnum.PrePrintedForm);
+            foreach (var pageData in pages)
             {
                 
-                generate.ApplyDataToPage(f);
+                generate.ApplyDataToPage(pageData);
             }
             var paths = generate.SaveToFiles();
             // The pre-printed offsets shift the output so it lines up with pre-printed stock.
@@ -117,19 +116,19 @@ namespace LanviLor.Forms2025
                     var formDataDuplicate = new List<FieldData>();
                     // The slot loop repeats the recipient's fields once per slot, and each
                     // recipient becomes one page.
-                    for (var page = 1; page <= numberOfFormsPerPage; page++)
+                    for (var slot = 1; slot <= numberOfFormsPerPage; slot++)
                     {
                         foreach (var fieldData in formData)
                         {
                             var fieldDataDuplicate = fieldData.Clone();
                             if (fieldDataDuplicate.Name.Contains("#"))
                             {
-                                fieldDataDuplicate.Name = fieldDataDuplicate.Name + page.ToString();
+                                fieldDataDuplicate.Name = fieldDataDuplicate.Name + slot.ToString();
                             }
                             formDataDuplicate.Add(fieldDataDuplicate);
                         }
                         if(defaultData.Count  > 0)
-                            formDataDuplicate.AddRange(defaultData.Where(q => q.Name.EndsWith(page.ToString())));
+                            formDataDuplicate.AddRange(defaultData.Where(q => q.Name.EndsWith(slot.ToString())));
 
                     }
                     res.Add(formDataDuplicate);
